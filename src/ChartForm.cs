@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Messenger;
 using System.Xml;
 using System.Net.Sockets;
 using DRADELIN;
@@ -11,7 +10,6 @@ using System.Threading;
 using System.Media;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using System.Timers;
 namespace DRADELIN.Integration
 {
@@ -170,7 +168,7 @@ namespace DRADELIN.Integration
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(str);
                 //发送消息事件
-                Messenger.Messenger.AddEvent(doc.DocumentElement);
+                Messenger.AddEvent(doc.DocumentElement);
                 try
                 {
                     // The SMS copy reads richTextBoxSend.Text, not the strsend argument. A status

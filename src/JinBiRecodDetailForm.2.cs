@@ -7,8 +7,6 @@ namespace DRADELIN.Integration
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.Windows.Forms;
-    using DRADELIN.Integration.Business;
-    using DRADELIN.Integration.CommonAssistant;
 
     public partial class JinBiRecodDetailForm : Office2007Form
     {

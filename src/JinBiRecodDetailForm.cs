@@ -2,16 +2,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 
-using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Editors.IntegerInput;
-using DRADELIN.XLLinkage;
-using XLSubSystemManager;
-using DRADELIN.SingleTVForm;
 using DevComponents.Editors;
 using DRADELIN.OwnerDrawControls;
 
-using XLUSBMultiMedia;
-using DRADELIN.ServerManager;
 
 namespace DRADELIN.Integration
 {

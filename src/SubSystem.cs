@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml;
 using DRADELIN;
 using DRADELIN.OwnerDrawControls;
-using DRADELIN.Messenger;
 
 namespace DRADELIN.Integration {
     public class IPControlForm : System.Windows.Forms.Panel {

@@ -1,0 +1,12 @@
+CREATE TABLE XLDB_User (username TEXT PRIMARY KEY, realname TEXT, deptname TEXT, jobtitle TEXT, shortnumber TEXT);
+INSERT INTO XLDB_User VALUES ('3378001', '张警官', '一监区', '监区长', '6601');
+INSERT INTO XLDB_User VALUES ('3378002', '李警官', '指挥中心', '值班长', '6602');
+CREATE TABLE XLDB_Criminal (Crm_Code TEXT, Crm_Name TEXT, Crm_Room INTEGER, JailArea TEXT, ZuiMing TEXT, Crm_PuWei INTEGER);
+INSERT INTO XLDB_Criminal VALUES ('C1001', '王某', 1, '一监区', '盗窃罪', 2);
+INSERT INTO XLDB_Criminal VALUES ('C1002', '赵某', 2, '一监区', '诈骗罪', 1);
+CREATE TABLE XLDB_Crm_Room (Room_Id INTEGER, Room_Code TEXT, Room_Seq INTEGER, JailArea TEXT);
+INSERT INTO XLDB_Crm_Room VALUES (1, '禁闭室1', 1, '一监区');
+INSERT INTO XLDB_Crm_Room VALUES (2, '禁闭室2', 2, '一监区');
+CREATE TABLE XLDB_Crm_PuWei (PuWei_ID INTEGER, PuWei_Seq INTEGER, PuWei_Code TEXT, Crm_Room INTEGER);
+INSERT INTO XLDB_Crm_PuWei VALUES (2, 2, '1-2', 1);
+INSERT INTO XLDB_Crm_PuWei VALUES (1, 1, '2-1', 2);
