@@ -18,7 +18,7 @@ namespace DRADELIN.Integration
     public class ConfigPage : UserControl
     {
         #region *****  变量定义  *****
-        private string imagePath = Path.Combine("Resource", "Image") + Path.DirectorySeparatorChar;
+        private string imagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resource", "Image") + Path.DirectorySeparatorChar;
         private XmlNode xmlnodeProject = null;
         private Maps maps = null;
         private TreeView treeViewProject;

@@ -4,7 +4,7 @@ using System.IO;
 namespace DRADELIN
 {
     /// <summary>
-    /// 错误日志：每条记录带日期追加到程序目录下的 Errors.log，并写到标准错误
+    /// 错误日志：每条记录带日期追加到程序目录下的 Errors.log
     /// </summary>
     public static class ErrorsAccess
     {
@@ -32,7 +32,6 @@ namespace DRADELIN
             {
                 lock (locker)
                     File.AppendAllText(LogFile, entry);
-                Console.Error.Write(entry);
             }
             catch (IOException)
             {
