@@ -162,6 +162,7 @@ namespace DRADELIN.Integration
                     }
                 HistoryDevice history = new HistoryDevice(e.NowIP);
                 history.index = this.panelHistory.Controls.Count;
+                history.Margin = new Padding(0);
                 this.panelHistory.Controls.Add(history);
                 history.Width = 80;
             }
