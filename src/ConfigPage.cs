@@ -747,9 +747,8 @@ namespace DRADELIN.Integration
                         treeViewProject.SelectedNode = treeNodeModify.PrevNode;
                     else
                         treeViewProject.SelectedNode = treeNodeModify.Parent;
-                    // Removing through treeViewProject.Nodes affects only root-level nodes. A
-                    // gateway node sits under the Subsystems node.
-                    treeViewProject.Nodes.Remove(treeNodeModify);
+                    // A gateway node sits under the Subsystems node, so it is removed from its parent.
+                    treeNodeModify.Remove();
                     // The point nodes under the gateway are not removed from
                     // hashtableIPIDToTreeNode here.
                     DRADELIN.Messenger.GetAndSetGateWayManager.DeleteGateWay(gateWay.GateWayID);

@@ -173,12 +173,58 @@ namespace DRADELIN.Integration.Tests
             }
         }
 
+        /// <summary>A fresh copy of Config.xml under another name, for tests that change the project.</summary>
+        public static string CopyConfig(string name)
+        {
+            System.IO.File.Copy(Program.InProgramFolder("Config.xml"), Program.InProgramFolder(name), true);
+            return name;
+        }
+
         /// <summary>Closes a message box (or any dialog) and returns its text.</summary>
         public static string Dismiss(Form box)
         {
-            string text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text));
+            // Mono's message box paints its text itself: it is read from the form's string fields.
+            string text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)
+                .Concat(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box))));
             box.Close();
             return text;
+        }
+    }
+
+    /// <summary>
+    /// The event server stand-in, started as its own process on a free loopback port; keeps what it prints.
+    /// </summary>
+    public sealed class EventServer : IDisposable
+    {
+        public readonly int Port;
+        private readonly System.Diagnostics.Process process;
+        private readonly System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+
+        public EventServer()
+        {
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            Port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Program.InProgramFolder("EventServer.exe") + "\" " + Port);
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            process = System.Diagnostics.Process.Start(start);
+            process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
+            process.BeginOutputReadLine();
+            Printed(line => line.Contains("listening"));
+        }
+
+        /// <summary>Waits until the server has printed a line that matches.</summary>
+        public bool Printed(Func<string, bool> match, int milliseconds = 5000)
+        {
+            return Harness.Pump(() => { lock (lines) return lines.Any(match); }, milliseconds);
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.Dispose();
         }
     }
 }
