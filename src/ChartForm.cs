@@ -246,9 +246,9 @@ namespace DRADELIN.Integration
                 // SendMessage clears it, so a plain Enter pressed later still sends.
                 if (e.KeyChar == 17)
                     ctrPress = true;
-                // Ctrl+Enter arrives as '\n', and that is what sends. A plain Enter arrives as
-                // '\r' and only adds a line.
-                if (e.KeyChar == '\n')
+                // Ctrl+Enter arrives as '\n' on Windows and as '\r' with Ctrl held under Mono, and
+                // that is what sends. A plain Enter arrives as '\r' and only adds a line.
+                if (e.KeyChar == '\n' || (e.KeyChar == '\r' && Control.ModifierKeys == Keys.Control))
                 {
                     if (ctrPress)
                     {

@@ -227,4 +227,52 @@ namespace DRADELIN.Integration.Tests
             process.Dispose();
         }
     }
+
+    /// <summary>
+    /// Another client of the event server, as a second copy of the program would be: sends events and keeps what it receives.
+    /// </summary>
+    public sealed class Peer : IDisposable
+    {
+        private readonly System.Net.Sockets.TcpClient client;
+        private readonly System.IO.StreamWriter writer;
+        private readonly System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+
+        public Peer(EventServer server)
+        {
+            client = new System.Net.Sockets.TcpClient("127.0.0.1", server.Port);
+            writer = new System.IO.StreamWriter(client.GetStream(), new System.Text.UTF8Encoding(false));
+            System.IO.StreamReader reader = new System.IO.StreamReader(client.GetStream(), System.Text.Encoding.UTF8);
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
+                        lock (lines) lines.Add(line);
+                }
+                catch (System.IO.IOException) { }
+                catch (ObjectDisposedException) { }
+            });
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        public void Send(string xml)
+        {
+            writer.Write(xml + "\n");
+            writer.Flush();
+        }
+
+        public bool Received(Func<string, bool> match, int milliseconds = 5000)
+        {
+            return Harness.Pump(() => { lock (lines) return lines.Any(match); }, milliseconds);
+        }
+
+        public int Count { get { lock (lines) return lines.Count; } }
+
+        public void Dispose()
+        {
+            client.Close();
+        }
+    }
 }
