@@ -148,14 +148,14 @@ namespace DRADELIN.Integration.Tests
         /// <summary>
         /// Answers the next dialog or message box that opens while action runs: answer gets the new form.
         /// </summary>
-        public static void Answer(Action action, Action<Form> answer)
+        public static void Answer(Action action, Action<Form> answer, Func<Form, bool> which = null)
         {
             Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
             {
-                Form opened = Application.OpenForms.Cast<Form>().LastOrDefault(f => !before.Contains(f) && f.Visible);
+                Form opened = Application.OpenForms.Cast<Form>().LastOrDefault(f => !before.Contains(f) && f.Visible && (which == null || which(f)));
                 if (opened == null)
                     return;
                 timer.Stop();
