@@ -115,7 +115,8 @@ namespace DRADELIN.Integration
             try
             {
                 string strSql = "SELECT C.*,D.PuWei_Seq,D.PuWei_ID,D.PuWei_Code FROM (select A.Crm_Code,A.Crm_Name,B.Room_Code,B.Room_Seq,B.Room_Id,A.JailArea ,A.ZuiMing,A.Crm_PuWei from XLDB_Criminal AS A INNER JOIN XLDB_Crm_Room AS B ON A.Crm_Room=B.Room_Id AND A.JailArea=B.JailArea AND A.Crm_Code='" + CrmCode + "') AS C INNER JOIN XLDB_Crm_PuWei AS D ON C.Room_Id=D.Crm_Room AND C.Crm_PuWei=D.PuWei_ID";
-                return null;
+                DataSet ds = DBHelp.SQLMIXService.QueryDSBySql(strSql);
+                return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0] : null;
             }
             catch (Exception ex)
             {
@@ -187,7 +188,26 @@ namespace DRADELIN.Integration
 
         private void JinBiRecodDetailForm_Load(object sender, EventArgs e)
         {
-
+            try
+            {
+                // The camera of the confinement room shown, its recorder and its recordings, from Config.xml.
+                foreach (System.Xml.XmlNode video in Program.Config.SelectNodes("/Integration/Videos/Video"))
+                {
+                    if (video.Attributes["Room"].Value != this.txtYJinBiShi.Text)
+                        continue;
+                    lastVideo = new DRADELIN.PublicVideo(video);
+                    foreach (System.Xml.XmlNode dvr in Program.Config.SelectNodes("/Integration/Dvrs/Dvr"))
+                        if (dvr.Attributes["NM"].Value == lastVideo.dvrName)
+                            lastDvr = new DRADELIN.PublicDvr(dvr);
+                    foreach (System.Xml.XmlNode record in video.SelectNodes("Record"))
+                        lvVideoList.Items.Add("(" + lastVideo.dvrName + ")" + DateTime.Parse(record.Attributes["Time"].Value).ToString("yyyy-MM-dd HH:mm:ss"));
+                    lastDvr.Login();
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
         }
 
         private void tvCrmList_AfterSelect(object sender, TreeViewEventArgs e)
@@ -258,7 +278,19 @@ namespace DRADELIN.Integration
         {
             try
             {
-
+                if (playBackID < 0)
+                {
+                    return;
+                }
+                switch (lastDvr.dvrType)
+                {
+                    case "hknethc":
+                        HKNetHCDllImport.PlayBackControl(playBackID, 3, 0);
+                        break;
+                    case "dhnethc":
+                        DHDllImport.CLIENT_PausePlayBack((long)playBackID, true);
+                        break;
+                }
             }
             catch (Exception ex)
             {

@@ -2468,7 +2468,6 @@ namespace DRADELIN.Integration
             this.buttonX4.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
             this.buttonX4.TabIndex = 5;
             this.buttonX4.Text = "暂停";
-            this.buttonX4.Visible = false;
             this.buttonX4.Click += new System.EventHandler(this.buttonX4_Click);
             // 
             // buttonX3

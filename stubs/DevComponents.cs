@@ -97,7 +97,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>A strip of tab buttons over the panels: the selected tab's panel is shown, the others hidden.</summary>
-    public class TabControl : Panel
+    public class TabControl : Panel, System.ComponentModel.ISupportInitialize
     {
         private readonly System.Collections.Generic.List<TabItem> tabs = new System.Collections.Generic.List<TabItem>();
         private readonly FlowLayoutPanel strip = new FlowLayoutPanel();
@@ -109,6 +109,8 @@ namespace DevComponents.DotNetBar
             Controls.Add(strip);
         }
         public System.Collections.Generic.List<TabItem> Tabs { get { return tabs; } }
+        public void BeginInit() { }
+        public void EndInit() { }
         public Color CanvasColor { get; set; }
         public bool CanReorderTabs { get; set; }
         public Font SelectedTabFont { get; set; }
@@ -118,7 +120,8 @@ namespace DevComponents.DotNetBar
             get { return selectedTabIndex; }
             set
             {
-                selectedTabIndex = value;
+                // An index past the tabs (the designer sets one before it adds them) shows the first.
+                selectedTabIndex = value >= 0 && value < tabs.Count ? value : 0;
                 for (int i = 0; i < tabs.Count; i++)
                     if (tabs[i].AttachedControl != null) tabs[i].AttachedControl.Visible = i == value;
             }
