@@ -33,6 +33,9 @@ namespace DRADELIN.Integration.Tests
                 });
                 if (uiThread == null)
                 {
+                    // Console output of the test host that nobody reads can block it: the program's writes are dropped.
+                    Console.SetOut(System.IO.TextWriter.Null);
+                    Console.SetError(System.IO.TextWriter.Null);
                     uiThread = new System.Threading.Thread(() => { foreach (Action next in work.GetConsumingEnumerable()) next(); });
                     uiThread.IsBackground = true;
                     uiThread.SetApartmentState(System.Threading.ApartmentState.STA);
