@@ -123,7 +123,7 @@ namespace DRADELIN.Integration
             // 
             // MainForm
             // 
-            this.ClientSize = new Size(1260, 760);
+            this.ClientSize = new Size(1230, 740);
             this.Controls.Add(this.panelCenter);
             this.Controls.Add(this.panelLeft);
             this.Controls.Add(this.panelRight);
