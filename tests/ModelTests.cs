@@ -11,12 +11,12 @@ namespace DRADELIN.Integration.Tests
     /// </summary>
     public class ModelTests
     {
-        public static TreeNode Node(MainForm form, string text)
+        private static TreeNode Node(MainForm form, string text)
         {
             return Harness.Tree(form).Nodes[0].Nodes.Cast<TreeNode>().SelectMany(g => g.Nodes.Cast<TreeNode>().Concat(new[] { g })).First(n => n.Text == text);
         }
 
-        public static void LeftClick(MainForm form, TreeNode node)
+        private static void LeftClick(MainForm form, TreeNode node)
         {
             node.EnsureVisible();
             Harness.Call(Harness.Tree(form), "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2, 0));
