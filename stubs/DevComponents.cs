@@ -22,7 +22,7 @@ namespace DevComponents.DotNetBar
     public class ButtonX : Button
     {
         public eButtonColor ColorTable { get; set; }
-        public new eDotNetBarStyle Style { get; set; }
+        public eDotNetBarStyle Style { get; set; }
     }
 
     public class LabelX : Label

@@ -176,10 +176,11 @@ namespace DRADELIN.Integration.Tests
             }
         }
 
-        /// <summary>A fresh copy of Config.xml under another name, for tests that change the project.</summary>
-        public static string CopyConfig(string name)
+        /// <summary>A fresh copy of Config.xml under another name, with one text replaced where given.</summary>
+        public static string CopyConfig(string name, string text = "", string replacement = "")
         {
-            System.IO.File.Copy(Program.InProgramFolder("Config.xml"), Program.InProgramFolder(name), true);
+            string config = System.IO.File.ReadAllText(Program.InProgramFolder("Config.xml"));
+            System.IO.File.WriteAllText(Program.InProgramFolder(name), text.Length == 0 ? config : config.Replace(text, replacement));
             return name;
         }
 

@@ -67,8 +67,7 @@ namespace DRADELIN.Integration.Tests
         [InlineData("dhnethc")]
         public void DoubleClickPlaysSixMinutesAroundTheEntryPauseAndStopWorkAndANewEntryStopsTheOld(string dvrType)
         {
-            string file = "Config" + dvrType + ".xml";
-            File.WriteAllText(Program.InProgramFolder(file), File.ReadAllText(Program.InProgramFolder("Config.xml")).Replace("Type=\"hknethc\"", "Type=\"" + dvrType + "\""));
+            string file = Harness.CopyConfig("Config" + dvrType + ".xml", "Type=\"hknethc\"", "Type=\"" + dvrType + "\"");
             WithRecord(record =>
             {
                 PlayEntry(record, 0);
@@ -94,8 +93,7 @@ namespace DRADELIN.Integration.Tests
         [Fact]
         public void StopAndPauseDoNothingWhileNoPlaybackIsOpen()
         {
-            string file = "ConfigNoCamera.xml";
-            File.WriteAllText(Program.InProgramFolder(file), File.ReadAllText(Program.InProgramFolder("Config.xml")).Replace("Room=\"101\"", "Room=\"109\""));
+            string file = Harness.CopyConfig("ConfigNoCamera.xml", "Room=\"101\"", "Room=\"109\"");
             WithRecord(record =>
             {
                 long logged = File.Exists(ErrorsAccess.LogFile) ? new FileInfo(ErrorsAccess.LogFile).Length : 0;

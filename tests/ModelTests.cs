@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -118,15 +117,14 @@ namespace DRADELIN.Integration.Tests
         [Fact]
         public void PointGuidThatAppearsTwiceKeepsItsFirstNode()
         {
-            string config = File.ReadAllText(Program.InProgramFolder("Config.xml"))
-                .Replace("<IP NM=\"食堂侧门\" GUID=\"6b1f4c2e-0d55-4a51-9a0e-3c1b2a000103\"", "<IP NM=\"大门副本\" GUID=\"6b1f4c2e-0d55-4a51-9a0e-3c1b2a000101\"");
-            File.WriteAllText(Program.InProgramFolder("ConfigTwice.xml"), config);
+            string file = Harness.CopyConfig("ConfigTwice.xml", "<IP NM=\"食堂侧门\" GUID=\"6b1f4c2e-0d55-4a51-9a0e-3c1b2a000103\"",
+                "<IP NM=\"大门副本\" GUID=\"6b1f4c2e-0d55-4a51-9a0e-3c1b2a000101\"");
             Harness.WithMain(form =>
             {
                 Harness.Pump(() => Node(form, "监舍楼大门").ImageIndex == 2);
                 Map("监舍楼大屏").SelectIP(Point(Node(form, "大门副本")));
                 Assert.Equal("监舍楼大门", Harness.Tree(form).SelectedNode.Text);
-            }, Harness.Settings(configFile: "ConfigTwice.xml"));
+            }, Harness.Settings(configFile: file));
         }
     }
 }

@@ -46,8 +46,6 @@ namespace DRADELIN
             GateWayLoaded = true;
         }
 
-        public Hashtable GetHashtableGateWays { get { return this.hashGateWays; } }
-
         public GateWayBaseV GetGateWay(Guid gateWayID)
         {
             return (GateWayBaseV)this.hashGateWays[gateWayID];

@@ -40,14 +40,12 @@ namespace DRADELIN
     {
         private readonly Hashtable hashIPs = new Hashtable();
         private IPBase selectedIP = null;
-        public string MapName;
         public event SelectIPEventHandler SelectedIPChanged;
         public event OperateIPEventHandler OperateIP;
 
         /// <param name="node">Map 结点，子结点 IP 带 GUID 和位置 X、Y、W、H</param>
         public Map(XmlNode node, GateWayManager manager)
         {
-            this.MapName = node.Attributes["NM"].Value;
             foreach (XmlNode ipNode in node.SelectNodes("IP"))
             {
                 IPBase ip = manager.GetIP(new Guid(ipNode.Attributes["GUID"].Value));

@@ -3,11 +3,10 @@ using System.Xml;
 namespace DRADELIN
 {
     /// <summary>
-    /// 硬盘录像机，从 Config.xml 的 Dvrs/Dvr 结点读取（NM、Type、IP、Port、User、Password）
+    /// 硬盘录像机，从 Config.xml 的 Dvrs/Dvr 结点读取（Type、IP、Port、User、Password）
     /// </summary>
     public class PublicDvr
     {
-        public string dvrName = "";
         public string dvrType = "";
         public string ip = "";
         public int port = 0;
@@ -17,7 +16,6 @@ namespace DRADELIN
 
         public PublicDvr(XmlNode node)
         {
-            this.dvrName = node.Attributes["NM"].Value;
             this.dvrType = node.Attributes["Type"].Value;
             this.ip = node.Attributes["IP"].Value;
             this.port = int.Parse(node.Attributes["Port"].Value);
@@ -48,20 +46,16 @@ namespace DRADELIN
     }
 
     /// <summary>
-    /// 摄像机，从 Config.xml 的 Videos/Video 结点读取（NM、Dvr、Channel、Room）
+    /// 摄像机，从 Config.xml 的 Videos/Video 结点读取（Dvr、Channel）
     /// </summary>
     public class PublicVideo
     {
-        public string videoName = "";
         public string dvrName = "";
-        public string room = "";
         private int channelId = 0;
 
         public PublicVideo(XmlNode node)
         {
-            this.videoName = node.Attributes["NM"].Value;
             this.dvrName = node.Attributes["Dvr"].Value;
-            this.room = node.Attributes["Room"].Value;
             this.channelId = int.Parse(node.Attributes["Channel"].Value);
         }
 

@@ -23,7 +23,6 @@ namespace DRADELIN
     /// </summary>
     public class UserInfo
     {
-        public string UserName = "";
         public System.Drawing.Image PolicePhoto = null;
     }
 
