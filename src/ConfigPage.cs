@@ -73,6 +73,7 @@ namespace DRADELIN.Integration
 
             this.loadTreeTimer = new System.Timers.Timer(1000);
             this.loadTreeTimer.Elapsed += new ElapsedEventHandler(this.loadTreeTimer_Elapsed);
+            this.loadTreeTimer.SynchronizingObject = this;
         }
 
         /// <summary>
