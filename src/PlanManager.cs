@@ -61,6 +61,7 @@ namespace DRADELIN.Integration
         {
             nodeCounterPlan = node;
             powerCounterPlan = power;
+            RunMode = runMode;
             // Windows 窗体设计器支持所必需的
             InitializeComponent();
         }
@@ -645,6 +646,8 @@ namespace DRADELIN.Integration
 							// table shrinks and stays index-aligned with the refilled list.
 							dsCounterPlan.Tables["XLDB_Plans"].Rows[indexR].Delete();
 							dsCounterPlan.AcceptChanges();
+							// The next save sends a delete marker row for this ID.
+							Array.Add(iD);
 						}
 						listViewFill(listViewFiles, dsCounterPlan);
 						textBoxName.Text = "";
@@ -691,23 +694,25 @@ namespace DRADELIN.Integration
 		{
 			try
 			{
-				// An absent dataset sends nothing. The Array rows are added on every click, so
-				// repeated clicks append them again.
+				// An absent dataset sends nothing. The Array rows go into a copy of the dataset,
+				// so the list never shows them, and Array is emptied once they are sent.
 				if(dsCounterPlan!=null)
 				{
+					DataSet dsUp = dsCounterPlan.Copy();
 					int lg = Array.Count;
 					for(int i = 0;i < lg;i++)
 					{
-						DataRow rowT = dsCounterPlan.Tables["XLDB_Plans"].NewRow();
+						DataRow rowT = dsUp.Tables["XLDB_Plans"].NewRow();
 						// Each entry in Array becomes an extra row whose name and content are both
 						// "-1001". It is appended before the dataset is serialised, so it goes out
 						// in the same update message.
 						rowT["ID"] = Array[i].ToString();
 						rowT["planname"] = "-1001";
 						rowT["content"] = "-1001";
-						dsCounterPlan.Tables["XLDB_Plans"].Rows.Add(rowT);
+						dsUp.Tables["XLDB_Plans"].Rows.Add(rowT);
 					}
-					UPXmlDocument(dsCounterPlan);
+					if(UPXmlDocument(dsUp))
+						Array.Clear();
 				}
 
 			}

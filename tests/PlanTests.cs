@@ -125,7 +125,22 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
-        public void SaveSendsThePlansAsOneUpdateCounterplanEvent()
+        public void PlansFromThePowerAndRunModeConstructorWithItsNodeSetAfterwardsAreListed()
+        {
+            Harness.WithMain(form =>
+            {
+                using (PlanManager plans = new PlanManager(1, 0))
+                {
+                    plans.node = Program.Config.SelectSingleNode("/Integration/Plans");
+                    string[] names = null;
+                    Harness.Answer(() => plans.ShowDialog(form), dialog => { names = Names(plans); dialog.Close(); }, dialog => dialog == plans);
+                    Assert.Equal(new[] { "火警预案", "脱逃预案" }, names);
+                }
+            });
+        }
+
+        [Fact]
+        public void SaveSendsThePlansAsOneUpdateCounterplanEventWithAMarkerRowForADeletedPlan()
         {
             using (EventServer server = new EventServer())
                 WithPlans(plans =>
@@ -135,6 +150,15 @@ namespace DRADELIN.Integration.Tests
                     Press(plans, "buttonUP");
                     Assert.True(server.Printed(line => line.StartsWith("<UpdateCounterplan>") && line.Contains("<planname>火警预案</planname>")
                         && line.Contains("<planname>停电预案</planname>")));
+
+                    Select(plans, 0);
+                    Press(plans, "buttonDelete");
+                    Press(plans, "buttonUP");
+                    Assert.True(server.Printed(line => line.Contains("<ID>1</ID><planname>-1001</planname><content>-1001</content>")
+                        && !line.Contains("<planname>火警预案</planname>")));
+                    Type(plans, "地震预案");
+                    Press(plans, "buttonSave");
+                    Assert.Equal(new[] { "脱逃预案", "停电预案", "地震预案" }, Names(plans));
                 }, server.Port);
         }
     }
