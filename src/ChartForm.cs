@@ -29,9 +29,9 @@ namespace DRADELIN.Integration
         /// </summary>
         public string user = "";
         /// <summary>
-        /// This object is shared by every open chat window. Each new ChartForm replaces it with an
-        /// AV object bound to its own panels, so a call always renders into the window that was
-        /// built last.
+        /// This object is shared by every open chat window. A window replaces it with an AV object
+        /// bound to its own panels when it is built and when it opens a call, never while a call is
+        /// open, so a call renders into the window that opened it.
         /// </summary>
         public static DRADELIN.USBMultiMedia.AV publcAV = null;
         /// <summary>
@@ -53,7 +53,8 @@ namespace DRADELIN.Integration
             this.ip = ip;
             this.user = user;
             this.Text = this.Text + " " + this.from;
-            publcAV = new DRADELIN.USBMultiMedia.AV(this.panelVideoMe, this.panelVideoMeOther);
+            if (!vidioing)
+                publcAV = new DRADELIN.USBMultiMedia.AV(this.panelVideoMe, this.panelVideoMeOther);
         }
         public string User
         {
@@ -162,28 +163,27 @@ namespace DRADELIN.Integration
             try
             {
                 ctrPress = false;
-                // The message body is joined into the XML as raw text, so "&" in the draft makes
-                // LoadXml throw. The catch below then only logs it, and nothing is sent.
-                string str = "<Chat user=\"" + PublicMessage.GetUserName() + "\" " + "from=\"" + PublicMessage.ClientIP + "\" " + "to=\"" + this.ip + "\">" + strsend + "</Chat>";
+                // The message body is escaped as element text, so "&" in the draft is sent as it is.
+                string str = "<Chat user=\"" + PublicMessage.GetUserName() + "\" " + "from=\"" + PublicMessage.ClientIP + "\" " + "to=\"" + this.ip + "\">" + System.Security.SecurityElement.Escape(strsend) + "</Chat>";
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(str);
                 //发送消息事件
                 Messenger.AddEvent(doc.DocumentElement);
                 try
                 {
-                    // The SMS copy reads richTextBoxSend.Text, not the strsend argument. A status
-                    // line sent from the video handlers therefore sends the user's draft by SMS,
-                    // or nothing if the draft is empty. The SMS copy is also only sent for drafts
-                    // under 100 trimmed characters.
-                    if (checkBoxShorMessage.Checked && richTextBoxSend.Text.Trim().Length < 100)
+                    // The SMS copy carries the message sent, a typed draft or a status line from the
+                    // video handlers. It is only sent for messages under 100 trimmed characters.
+                    if (checkBoxShorMessage.Checked && strsend.Trim().Length < 100)
                     {
-                        PublicMessage.SendShortMessage(labelshort.Text.Trim(), richTextBoxSend.Text);
+                        PublicMessage.SendShortMessage(labelshort.Text.Trim(), strsend);
                     }
                 }
                 catch
                 {
                 }
-                richTextBoxSend.Clear();
+                // A status line from the video handlers leaves the user's draft in place.
+                if (strsend == richTextBoxSend.Text)
+                    richTextBoxSend.Clear();
                 this.richTextBoxSend.Focus();
                 this.richTextBoxReceive.ScrollToCaret();
             }
@@ -209,11 +209,14 @@ namespace DRADELIN.Integration
                         PublicMessage.WriteLog("操作", "系统", PublicMessage.userFullName, "停止了与" + user + "的可视对讲", "", "1");
                     }
                 }
-                // Closing never destroys the window. It ends any call, sends and logs the stop
-                // notice, then hides the form so the same instance can be shown again by
-                // ReceiveMessage.
-                e.Cancel = true;
-                this.Hide();
+                // Closing ends any call, sends and logs the stop notice. A user's close then hides
+                // the form so the same instance can be shown again by ReceiveMessage; an
+                // application exit or system shutdown closes it.
+                if (e.CloseReason == CloseReason.UserClosing)
+                {
+                    e.Cancel = true;
+                    this.Hide();
+                }
             }
             catch (Exception err)
             {
@@ -385,8 +388,9 @@ namespace DRADELIN.Integration
         {
             try
             {
-                // The wait cursor serves as a busy flag so repeated clicks are ignored. The Sleep
-                // in finally holds the button for one second after each toggle.
+                // The wait cursor serves as a busy flag so repeated clicks are ignored. The timer
+                // in finally holds the button for one second after each toggle, while the window
+                // goes on working.
                 if (btnVideo.Cursor == System.Windows.Forms.Cursors.WaitCursor) return;
                 btnVideo.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 if (ChartForm.vidioing)
@@ -410,6 +414,7 @@ namespace DRADELIN.Integration
                         return;
                     }
                     // 4567 is the port the remote end is dialled on.
+                    publcAV = new DRADELIN.USBMultiMedia.AV(this.panelVideoMe, this.panelVideoMeOther);
                     if (ChartForm.Connect(ip, 4567))
                     {
                         btnVideo.Text = "关闭视频对讲";
@@ -429,8 +434,10 @@ namespace DRADELIN.Integration
             }
             finally
             {
-                System.Threading.Thread.Sleep(1000);
-                btnVideo.Cursor = System.Windows.Forms.Cursors.Default;
+                System.Windows.Forms.Timer release = new System.Windows.Forms.Timer();
+                release.Interval = 1000;
+                release.Tick += delegate { release.Dispose(); btnVideo.Cursor = System.Windows.Forms.Cursors.Default; };
+                release.Start();
             }
         }
 
@@ -458,10 +465,10 @@ namespace DRADELIN.Integration
             if (disposing && (components != null))
             {
                 components.Dispose();
-                // Any open call ends when the form is disposed. This runs only when components is
-                // non-null.
-                ChartForm.DisConnect();
             }
+            // Any open call ends when the form is disposed.
+            if (disposing)
+                ChartForm.DisConnect();
             base.Dispose(disposing);
         }
         #endregion

@@ -66,6 +66,8 @@ namespace DRADELIN.Integration.Tests
                 Assert.True(peer.Received(line => line == "<Chat user=\"3378001\" from=\"127.0.0.1\" to=\"127.0.0.2\">你好</Chat>"));
                 Assert.Contains("张警官(", Box(chartForm, "richTextBoxReceive").Text);
                 Assert.Contains("你好", Box(chartForm, "richTextBoxReceive").Text);
+                Press(chartForm, "A & B");
+                Assert.True(peer.Received(line => line.EndsWith(">A &amp; B</Chat>")));
 
                 RichTextBox send = Box(chartForm, "richTextBoxSend");
                 send.Text = "收到请回复";
@@ -98,7 +100,7 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
-        public void ChatFromAPeerOpensItsWindowClosingHidesItAndTheNextMessageShowsItAgain()
+        public void ChatFromAPeerOpensItsWindowClosingHidesItAndTheNextMessageShowsItAgainButExitClosesIt()
         {
             WithServer((form, server, peer) =>
             {
@@ -115,6 +117,10 @@ namespace DRADELIN.Integration.Tests
                 Assert.False(chartForm.IsDisposed);
                 peer.Send("<Chat user=\"3378002\" from=\"127.0.0.2\" to=\"127.0.0.1\">还在吗</Chat>");
                 Assert.True(Harness.Pump(() => chartForm.Visible && Box(chartForm, "richTextBoxReceive").Text.Contains("还在吗")));
+
+                FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Harness.Call(chartForm, "ChartForm_FormClosing", chartForm, exit);
+                Assert.False(exit.Cancel);
             });
         }
     }

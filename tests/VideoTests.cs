@@ -29,6 +29,12 @@ namespace DRADELIN.Integration.Tests
             Harness.Call(chartForm, "btnVideo_Click", null, EventArgs.Empty);
         }
 
+        /// <summary>Waits out the one second that the video button is held after each click.</summary>
+        private static void Release(ChartForm chartForm)
+        {
+            Assert.True(Harness.Pump(() => Harness.Field<OwnerDrawButton>(chartForm, "btnVideo").Cursor == Cursors.Default));
+        }
+
         private static string Log()
         {
             string file = Program.InProgramFolder("OperationLog.txt");
@@ -36,12 +42,19 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
-        public void OpeningTheCallTicksSoundNotifiesThePeerLogsAndShowsIt()
+        public void OpeningTheCallTicksSoundNotifiesThePeerBySmsTooKeepsTheDraftLogsShowsItAndHoldsTheButton()
         {
             WithCall((chartForm, peer) =>
             {
                 int logged = Log().Length;
+                Harness.Pump(() => Harness.Field<Label>(chartForm, "labelshort").Text == "6602");
+                Harness.Field<CheckBox>(chartForm, "checkBoxShorMessage").Checked = true;
+                Harness.Field<RichTextBox>(chartForm, "richTextBoxSend").Text = "草稿";
                 Video(chartForm);
+                Video(chartForm);
+                Assert.True(ChartForm.vidioing);
+                Assert.Equal("草稿", Harness.Field<RichTextBox>(chartForm, "richTextBoxSend").Text);
+                Assert.True(peer.Received(line => line == "<ShortMessage to=\"6602\">张警官要与您进行视频对讲！</ShortMessage>"));
                 Assert.Equal("关闭视频对讲", Harness.Field<OwnerDrawButton>(chartForm, "btnVideo").Text);
                 Assert.True(Harness.Field<CheckBox>(chartForm, "checkBoxAudio").Checked);
                 Assert.True(peer.Received(line => line.EndsWith(">张警官要与您进行视频对讲！</Chat>")));
@@ -70,12 +83,14 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
-        public void ClosingTheCallNotifiesLogsAndClearsThePanels()
+        public void ClosingTheCallNotifiesLogsAndClearsThePanelsEvenAfterAnotherChatWindowOpened()
         {
             WithCall((chartForm, peer) =>
             {
                 Video(chartForm);
+                ((MainForm)PublicMessage.publicControl).ShowChartForm("127.0.0.1", "3378001");
                 int logged = Log().Length;
+                Release(chartForm);
                 Video(chartForm);
                 Assert.Equal("打开视频对讲", Harness.Field<OwnerDrawButton>(chartForm, "btnVideo").Text);
                 Assert.False(ChartForm.vidioing);
@@ -86,7 +101,7 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
-        public void ClosingTheWindowDuringACallEndsItAndHidesTheWindow()
+        public void ClosingTheWindowDuringACallEndsItAndHidesTheWindowAndDisposingItEndsTheCallToo()
         {
             WithCall((chartForm, peer) =>
             {
@@ -96,6 +111,11 @@ namespace DRADELIN.Integration.Tests
                 Assert.False(ChartForm.vidioing);
                 Assert.Equal("打开视频对讲", Harness.Field<OwnerDrawButton>(chartForm, "btnVideo").Text);
                 Assert.True(peer.Received(line => line.EndsWith(">张警官停止了与您进行视频对讲！</Chat>")));
+
+                Release(chartForm);
+                Video(chartForm);
+                chartForm.Dispose();
+                Assert.False(ChartForm.vidioing);
             });
         }
     }
