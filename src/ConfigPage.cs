@@ -260,6 +260,8 @@ namespace DRADELIN.Integration
             {
                 ip = (IPBase)o.Value;
                 node = (TreeNode)hashtableIPIDToTreeNode[ip.IPID];
+                // A point on the wall whose node was not built (its gateway node failed) is skipped.
+                if (node == null) continue;
                 node.ImageIndex = node.SelectedImageIndex = arraylistIconName.IndexOf("Visible");
             }
         }
@@ -508,10 +510,8 @@ namespace DRADELIN.Integration
                 map.OperateIP += new OperateIPEventHandler(map_OperateIP);
             }
 
-            //设置有多少个在上墙上的信息点
-            Thread thread = new Thread(new ThreadStart(SetAllIPNodeImage));
-            thread.Name = "SetTreeNodeImage";
-            thread.Start();
+            //设置有多少个在上墙上的信息点：在界面线程上，树型图显示之后
+            this.BeginInvoke(new ThreadStart(SetAllIPNodeImage));
         }
 
         /// <summary>

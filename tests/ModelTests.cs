@@ -115,6 +115,17 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
+        public void WallPointsOfAGatewayWithoutATreeNodeAreSkippedAndTheOthersTurnVisible()
+        {
+            string file = Harness.CopyConfig("ConfigNoName.xml", "<GateWay NM=\"监舍楼门禁网关\" ", "<GateWay ");
+            Harness.WithMain(form =>
+            {
+                Assert.Equal(new[] { "禁闭室视频网关" }, Harness.Tree(form).Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+                Assert.True(Harness.Pump(() => Node(form, "禁闭室1摄像机").ImageIndex == 2));
+            }, Harness.Settings(configFile: file));
+        }
+
+        [Fact]
         public void PointGuidThatAppearsTwiceKeepsItsFirstNode()
         {
             string file = Harness.CopyConfig("ConfigTwice.xml", "<IP NM=\"食堂侧门\" GUID=\"6b1f4c2e-0d55-4a51-9a0e-3c1b2a000103\"",
