@@ -332,7 +332,7 @@ namespace DRADELIN.Integration
 		{
 			if(xmlNodeGateWayTemplate != null)
 			{
-				if(xmlNodeGateWayTemplate.Attributes["NM"].Value==comboBoxGateWays.Text)
+				if(xmlNodeGateWayTemplate.Attributes["CN"].Value==comboBoxGateWays.Text)
 					return;
 			}
 			//清除旧的配置页面
@@ -351,8 +351,8 @@ namespace DRADELIN.Integration
 				if(!buttonCreateGateWay.Visible)
 				{
 					xmlNodeGateWayTemplate = null;
-					// Used as the height to remove when no page object exists.
-					int heightGateWayConfigPage = 50;
+					// No page object means no height was added, so none is removed.
+					int heightGateWayConfigPage = 0;
 					if(itfaceConfigPage!=null)
 					{
 						heightGateWayConfigPage = itfaceConfigPage.Height;

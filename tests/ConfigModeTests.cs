@@ -72,11 +72,12 @@ namespace DRADELIN.Integration.Tests
         }
 
         [Fact]
-        public void NewGatewayIsCreatedThroughItsPageAndRefusedWithoutPageOrName()
+        public void NewGatewayIsCreatedThroughItsPageWhichKeepsWhenItsTypeIsPickedAgainAndRefusedWithoutPageOrName()
         {
             WithConfig(form =>
             {
                 string noPage = null, noName = null;
+                bool kept = false;
                 Menu(form, Root(form), "menuNewGateWay_Click", dialog =>
                 {
                     ComboBox subsystems = Harness.Field<ComboBox>(dialog, "comboBoxSubSystems");
@@ -90,8 +91,12 @@ namespace DRADELIN.Integration.Tests
                     noName = Ok(dialog);
                     Assert.True(dialog.Visible);
                     name.Text = "周界报警网关";
-                    Ok(dialog);
+                    GateWayConfig page = Harness.Field<GateWayConfig>(dialog, "itfaceConfigPage");
+                    Harness.Call(dialog, "comboBoxGateWays_SelectionChangeCommitted", Harness.Field<ComboBox>(dialog, "comboBoxGateWays"), EventArgs.Empty);
+                    kept = page == Harness.Field<GateWayConfig>(dialog, "itfaceConfigPage");
+                    if (kept) Ok(dialog); else dialog.Close();
                 });
+                Assert.True(kept);
                 Assert.Contains("尚未配置子系统网关数据", noPage);
                 Assert.Contains("网关名称不能为空", noName);
                 TreeNode node = Root(form).Nodes.Cast<TreeNode>().Last();
