@@ -71,7 +71,7 @@ namespace DRADELIN.Integration
             // 
             this.dateTimePanel.AutoSize = true;
             this.dateTimePanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(221)))), ((int)(((byte)(239)))));
-            this.dateTimePanel.Location = new System.Drawing.Point(19, 4);
+            this.dateTimePanel.Location = new System.Drawing.Point(719, 4);
             this.dateTimePanel.Name = "dateTimePanel";
             this.dateTimePanel.Size = new System.Drawing.Size(0, 12);
             this.dateTimePanel.TabIndex = 2;

@@ -64,6 +64,7 @@ namespace DRADELIN.Integration.Tests
 
                 Harness.Call(Harness.Field<Label>(button, "labelSystemName"), "OnClick", System.EventArgs.Empty);
                 Assert.Equal("视频", Harness.StatusMessage(form));
+                Assert.False(Harness.Field<Label>(form.statusInfo, "messagePanel").Bounds.IntersectsWith(Harness.Field<Label>(form.statusInfo, "dateTimePanel").Bounds));
             });
         }
     }
