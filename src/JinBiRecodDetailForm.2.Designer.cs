@@ -75,6 +75,7 @@ namespace DRADELIN.Integration
             this.Name = "JinBiRecodDetailForm";
             this.Text = "罪犯禁闭详细记录";
             this.Load += new System.EventHandler(this.JinBiRecodDetailForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.JinBiRecodDetailForm_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.JinBiRecodDetailForm_FormClosed);
 
             this.panel1.ResumeLayout(false);

@@ -267,6 +267,7 @@ namespace DRADELIN.Integration
         {
             try
             {
+                StopPlayBack();
             }
             catch (Exception ex)
             {

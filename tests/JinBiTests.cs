@@ -65,7 +65,7 @@ namespace DRADELIN.Integration.Tests
         [Theory]
         [InlineData("hknethc")]
         [InlineData("dhnethc")]
-        public void DoubleClickPlaysSixMinutesAroundTheEntryPauseAndStopWorkAndANewEntryStopsTheOld(string dvrType)
+        public void DoubleClickPlaysSixMinutesAroundTheEntryPauseAndStopWorkAndANewEntryOrClosingStopsTheOld(string dvrType)
         {
             string file = Harness.CopyConfig("Config" + dvrType + ".xml", "Type=\"hknethc\"", "Type=\"" + dvrType + "\"");
             WithRecord(record =>
@@ -87,6 +87,11 @@ namespace DRADELIN.Integration.Tests
                 Assert.Equal(-1, Playing(record));
                 Assert.False(DvrPlayback.Plays.ContainsKey(second));
                 Assert.Null(Harness.Field<Panel>(record, "pnlTVideo").BackgroundImage);
+
+                PlayEntry(record, 0);
+                int third = Playing(record);
+                record.Close();
+                Assert.False(DvrPlayback.Plays.ContainsKey(third));
             }, file);
         }
 
