@@ -165,9 +165,9 @@ namespace DRADELIN.Integration {
                 // matching.
                 if (this.buttonXControlDevice.Text == "收缩") {
                     this.buttonXControlDevice.Text = "显示";
-                    // Remember the expanded width so that "显示" can restore it. Tag holds an int
-                    // from here on, which the (int) casts below rely on.
-                    this.Tag = this.Width;
+                    // Remember the parent's expanded width so that "显示" can restore it. Tag holds
+                    // an int from here on, which the (int) casts below rely on.
+                    this.Tag = this.Parent.Width;
                     // Shrinking the parent, not this panel, leaves only the toggle button's width
                     // of the docked area showing.
                     this.Parent.Width = this.buttonXControlDevice.Width;

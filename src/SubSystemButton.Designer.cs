@@ -208,6 +208,8 @@ namespace DRADELIN.Integration {
             this.labelTishi.TabIndex = 19;
             this.labelTishi.Text = "labelX1";
             this.labelTishi.Click += new System.EventHandler(this.SubSystem_Click);
+            this.labelTishi.MouseLeave += new System.EventHandler(this.SubSystemButton_MouseLeave);
+            this.labelTishi.MouseEnter += new System.EventHandler(this.SubSystemButton_MouseEnter);
             // 
             // labelTongji
             // 
