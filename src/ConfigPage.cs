@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Collections;
-using System.Threading;
 using System.Timers;
 using System.IO;
 using System.Xml;
@@ -511,7 +510,7 @@ namespace DRADELIN.Integration
             }
 
             //设置有多少个在上墙上的信息点：在界面线程上，树型图显示之后
-            this.BeginInvoke(new ThreadStart(SetAllIPNodeImage));
+            this.BeginInvoke(new ShowWindowDelegate(SetAllIPNodeImage));
         }
 
         /// <summary>
