@@ -2553,8 +2553,8 @@ namespace DRADELIN.Integration
             listViewItem1,
             listViewItem2,
             listViewItem3});
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
+            this.InitializeHandoverTab();
+            this.FinishInitializeComponent();
 
         }
     }

@@ -1,368 +1,482 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar;
-
-using DevComponents.Editors;
+using System.Timers;
 using DRADELIN.OwnerDrawControls;
 
 
 namespace DRADELIN.Integration
 {
-    /// <summary>
-    /// 禁闭详细信息
-    /// </summary>
     public partial class JinBiRecodDetailForm : DevComponents.DotNetBar.Office2007Form
     {
         /// <summary>
-        /// Field order follows the designer's declarations. The controls become visible only
-        /// through the Controls collections that InitializeComponent builds, so a field removed
-        /// here must also come out of that method, or the partial class will not compile.
+        /// Container for designer-created components.
         /// </summary>
-        private Panel panel1;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
-        private Panel panel2;
+        private System.ComponentModel.IContainer components = null;
+        private DRADELIN.PublicDvr lastDvr = null;
+        private DRADELIN.PublicVideo lastVideo = null;
         /// <summary>
-        /// Holds the inmate list for the case. It is separate from tvJinBiRecordList, which lists
-        /// the ledger entries, so selection handling must not treat the two trees as one.
+        /// Both handles use -1 to mean "none open".
         /// </summary>
-        private TreeView tvCrmList;
-        /// <summary>
-        /// Each TabControlPanel below is paired with the TabItem declared after it. A panel shows
-        /// only when its item's AttachedControl points to it, so rename or remove them in pairs.
-        /// </summary>
-        private DevComponents.DotNetBar.TabControl tabControl1;
-        /// <summary>
-        /// The panel and the item differ in one syllable (YanShi and YuanShi). Both names are used
-        /// as they stand, so search for each spelling when renaming.
-        /// </summary>
-        private DevComponents.DotNetBar.TabControlPanel tcpYanShiJinBiShenQDan;
-        private DevComponents.DotNetBar.TabItem tbYuanShiJinBiShenQDan;
-        private DevComponents.DotNetBar.TabControlPanel tcpCrmYiJiaoJiLu;
-        private DevComponents.DotNetBar.TabItem tbCrmYiJiaoJiLu;
-        private DevComponents.DotNetBar.TabControlPanel tcpJinBiTaiZhang;
-        private DevComponents.DotNetBar.TabItem tbJinBiTaiZhang;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox4;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel3;
-        /// <summary>
-        /// The ledger has its own ListViewEx and tree. Code that fills one view and reads the other
-        /// will get out of step.
-        /// </summary>
-        private DevComponents.DotNetBar.Controls.ListViewEx lvJinBiRecordList;
-        private ColumnHeader columnHeader1;
-        private ColumnHeader columnHeader2;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel5;
-        /// <summary>
-        /// The slider and the three buttons beside it share groupPanel5 with pnlTVideo, which holds
-        /// the video surface. They are plain controls here, and any playback link to them is set up
-        /// outside this declaration.
-        /// </summary>
-        private DevComponents.DotNetBar.Controls.Slider slider2;
-        private DevComponents.DotNetBar.ButtonX buttonX5;
-        private DevComponents.DotNetBar.ButtonX buttonX4;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
-        /// <summary>
-        /// The video output is drawn into this panel's window. It is a child control, so
-        /// base.Dispose destroys its handle when the form closes, and any player still drawing into
-        /// it must be stopped before that.
-        /// </summary>
-        private Panel pnlTVideo;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel4;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox74;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtRecordTime;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox73;
-        private DevComponents.DotNetBar.LabelX labelX16;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox68;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtPoliceName;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox70;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtPoliceNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox69;
-        private DevComponents.DotNetBar.LabelX labelX14;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox71;
-        private DevComponents.DotNetBar.LabelX labelX15;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox66;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtTJiLu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox67;
-        private DevComponents.DotNetBar.LabelX labelX13;
-        private TreeView tvJinBiRecordList;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtTBiaoXianZJ;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox2;
-        private DevComponents.DotNetBar.LabelX labelX17;
-        /// <summary>
-        /// The single column header belongs to the video list. A ListView in Details view shows no
-        /// items without at least one column.
-        /// </summary>
-        private DevComponents.DotNetBar.Controls.ListViewEx lvVideoList;
-        private ColumnHeader columnHeader5;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox57;
-        private DevComponents.DotNetBar.LabelX labelX8;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox44;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtTCrmNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox45;
-        private DevComponents.DotNetBar.LabelX labelX2;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox46;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtTCrmName;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox47;
-        private DevComponents.DotNetBar.LabelX labelX3;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel6;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel2;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox26;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox25;
-        private DevComponents.DotNetBar.LabelX labelX1;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel7;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox20;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox21;
-        /// <summary>
-        /// These PictureBoxes show signature images. Images assigned to PictureBox.Image are not
-        /// disposed with the control, so whoever loads them keeps ownership of the bitmaps.
-        /// </summary>
-        private System.Windows.Forms.PictureBox picYGSign;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox22;
-        private DevComponents.DotNetBar.LabelX labelX11;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox23;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYYGNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox24;
-        private DevComponents.DotNetBar.LabelX labelX10;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox18;
-        private System.Windows.Forms.PictureBox picJianQuSign;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox19;
-        private DevComponents.DotNetBar.LabelX labelX9;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox16;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYJQNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox17;
-        private DevComponents.DotNetBar.LabelX labelX5;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox15;
-        private DevComponents.DotNetBar.LabelX lblTip2;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox14;
-        private DevComponents.DotNetBar.LabelX lblTip1;
-        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel8;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox10;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYJianSe;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox11;
-        private DevComponents.DotNetBar.LabelX labelX6;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox12;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYCrmJianQu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox13;
-        private DevComponents.DotNetBar.LabelX labelX7;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox5;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYCrmXingZhong;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox7;
-        private DevComponents.DotNetBar.LabelX labelX18;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox8;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYCrmZuiMing;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox9;
-        private DevComponents.DotNetBar.LabelX labelX19;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox3;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYCrmNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox31;
-        private DevComponents.DotNetBar.LabelX labelX20;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox32;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYCrmName;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox33;
-        private DevComponents.DotNetBar.LabelX labelX21;
-        private PictureBox pictureBox1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYJinBiShi;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox6;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox28;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox27;
-        private DevComponents.DotNetBar.LabelX labelX4;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYJQSignTime;
-        private DevComponents.DotNetBar.LabelX labelX12;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYYGSignTime;
-        private Panel panelLeft;
-        /// <summary>
-        /// The gbYZ and gbLD group boxes are named by role and not by number, apparently so that
-        /// code can show or hide a whole approval section at once. Keep the prefixes consistent if
-        /// more are added.
-        /// </summary>
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZRepeal;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZtxtTime;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYZSiginTime;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZSiginTime;
-        private DevComponents.DotNetBar.LabelX labelX33;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox51;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox50;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJQSiginTime;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox52;
-        private DevComponents.DotNetBar.LabelX labelX32;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox29;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox49;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox48;
-        /// <summary>
-        /// The three ComboItems below belong to this combo box. Their order in its Items collection
-        /// sets each SelectedIndex, so inserting an item shifts every index after it.
-        /// </summary>
-        private DevComponents.DotNetBar.Controls.ComboBoxEx comboJieJu;
-        private ComboItem comboItem4;
-        private ComboItem comboItem5;
-        private ComboItem comboItem6;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox30;
-        /// <summary>
-        /// These two check boxes and the approval pairs further down are independent CheckBoxX
-        /// controls. Nothing in a declaration makes them exclusive, so any either-or rule has to be
-        /// enforced where their values are set or read.
-        /// </summary>
-        private DevComponents.DotNetBar.Controls.CheckBoxX chbBuJieJu;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chbJieJu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox34;
-        private DevComponents.DotNetBar.LabelX labelX31;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox35;
-        private DevComponents.DotNetBar.LabelX lblJBState;
-        /// <summary>
-        /// Each approval stage has an approve box and a reject box. Any logic that reads one of a
-        /// pair should also read the other.
-        /// </summary>
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDBuPiZhun;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkLDBuPiZhun;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZBuPiZhun;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkYZBuPiZhun;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZPiZhun;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkYZPiZhun;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDPiZhun;
-        private DevComponents.DotNetBar.Controls.CheckBoxX chkLDPiZhun;
-        private DevComponents.DotNetBar.LabelX labelX30;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox43;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtFZMingJingNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox36;
-        private DevComponents.DotNetBar.LabelX labelX29;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox41;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtFZMingJingName;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox42;
-        private DevComponents.DotNetBar.LabelX labelX28;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox39;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJinBiShi;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox40;
-        private DevComponents.DotNetBar.LabelX labelX26;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDEmpty2;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtLDSiginTime;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDEmpty1;
-        private DevComponents.DotNetBar.LabelX labelX34;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDShenPiRenSign;
-        private System.Windows.Forms.PictureBox picLDSign;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDShenPiRenSignTip;
-        private DevComponents.DotNetBar.LabelX lblLDShenPiRenSignTip;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDShenPiRenName;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtLDShenPiRenName;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDShenPiRenTip;
-        private DevComponents.DotNetBar.LabelX lblLDShenPiRenTip;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLDYiJianContent;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtLDYiJianContent;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbLingDaoYiJian;
-        private DevComponents.DotNetBar.LabelX lblLingDaoYiJian;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbSelectLingDao;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtSelectLDShenPiRen;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbIsLingDaoShenPi;
-        /// <summary>
-        /// This is a standard WinForms CheckBox, unlike the DotNetBar CheckBoxX controls around it.
-        /// Its events and its Checked/CheckState behaviour follow System.Windows.Forms.
-        /// </summary>
-        private System.Windows.Forms.CheckBox chbIsLingDaoShenPi;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZShenPiSign;
-        private System.Windows.Forms.PictureBox picYZSign;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZShenPiRenSignTip;
-        private DevComponents.DotNetBar.LabelX lblYZShenPiRenSignTip;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZShenPiRenName;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYZShenPiRenName;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZShenPiRen;
-        private DevComponents.DotNetBar.LabelX lblYZShenPiRen;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZYiJianContent;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYZYiJian;
-        private DRADELIN.OwnerDrawControls.XLGroupBox gbYZYiJian;
-        private DevComponents.DotNetBar.LabelX lblYZYiJian;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox37;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtSelectYZShenPiRen;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox38;
-        private DevComponents.DotNetBar.LabelX lblSelectYZShenPiRen;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox53;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJianShe;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox54;
-        private DevComponents.DotNetBar.LabelX lblJianShe;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox55;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJianQu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox56;
-        private DevComponents.DotNetBar.LabelX lblJianQu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox58;
-        private System.Windows.Forms.PictureBox picJQSign;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox59;
-        private DevComponents.DotNetBar.LabelX lblJQShengQingRenSign;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox60;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJQShenQingRen;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox61;
-        private DevComponents.DotNetBar.LabelX lblJQShenQingRen;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox62;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJQYiJian;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox63;
-        private DevComponents.DotNetBar.LabelX lblJQYiJian;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox64;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtRestDays;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox65;
-        private DevComponents.DotNetBar.LabelX lblRestDays;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox72;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJinBiEnd;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox75;
-        private DevComponents.DotNetBar.LabelX lblJinBiEnd;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox76;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJinBiStart;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox77;
-        private DevComponents.DotNetBar.LabelX lblJingBiStart;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox78;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtRestXingQi;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox79;
-        private DevComponents.DotNetBar.LabelX lblRestXingQi;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox80;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtXingQiEnd;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox81;
-        private DevComponents.DotNetBar.LabelX lblXingQiEnd;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox82;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtXingZhong;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox83;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtXingQiStart;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox84;
-        private DevComponents.DotNetBar.LabelX lblXingQiStart;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox85;
-        private DevComponents.DotNetBar.LabelX lblXingZhong;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox86;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtZuiMing;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox87;
-        private DevComponents.DotNetBar.LabelX lblZuiMing;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox88;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYiJu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox89;
-        private DevComponents.DotNetBar.LabelX lblYiJu;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox90;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox91;
-        private DevComponents.DotNetBar.LabelX labelXBirth;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox92;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox93;
-        private DevComponents.DotNetBar.LabelX labelXNumber;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox94;
-        private DRADELIN.OwnerDrawControls.XLGroupBox xlGroupBox95;
-        private DevComponents.DotNetBar.LabelX labelXName;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtCrmBirthDate;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtCrmNumber;
-        /// <summary>
-        /// These three text boxes are declared after the labels they sit beside, so declaration
-        /// order does not match layout order. Position comes from the designer's Location and Dock
-        /// settings.
-        /// </summary>
-        private DevComponents.DotNetBar.Controls.TextBoxX txtCrmName;
+        private int playId = -1;
+        private int playBackID = -1;
 
         /// <summary>
-        /// Clean up any resources being used.
+        /// Set by the caller before the form is shown. The shown code only stores and returns these
+        /// rows.
         /// </summary>
-        protected override void Dispose( bool disposing )
+        private DataRow drSourceCrm = null;
+        public System.Data.DataRow SourceCrm
         {
-            // components is the designer's container for non-control components. It stays null
-            // when the designer added none, so the null check is required. When disposing is false
-            // the call comes from the finalizer, and managed objects must not be touched.
-            if( disposing && components != null )
+            get { return drSourceCrm; }
+            set { drSourceCrm = value; }
+        }
+
+        private System.Data.DataRow drSourceJinBiDan = null;
+        public System.Data.DataRow SourceJinBiDan
+        {
+            get { return drSourceJinBiDan; }
+            set { drSourceJinBiDan = value; }
+        }
+
+        public JinBiRecodDetailForm()
+        {
+            InitializeComponent();
+        }
+        public JinBiRecodDetailForm(string RealName, string PoliceNumber, string DeptId, string DeptName)
+        {
+            InitializeComponent();
+        }
+        private bool InitTreeViewCrmList()
+        {
+            try
             {
-                components.Dispose();
+
+                return true;
             }
-            // This must run on every path. Form's Dispose releases the window handle and disposes
-            // every child control, including the video panel and picture boxes. Skipping it would
-            // leak native handles.
-            base.Dispose( disposing );
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+                return false;
+            }
+        }
+
+
+        /// <summary>
+        /// Collects the distinct non-null values of one column over the rows matching a filter
+        /// expression, in the order they first appear. Values are compared as strings, so 1 and "1"
+        /// count as the same value. An empty result comes back as an empty list, never null.
+        /// </summary>
+        private System.Collections.Generic.List<string> GetDatatTableDistinct(System.Data.DataTable dtSource, string ColumnName, string condition)
+        {
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            DataRow[] dataRowArray = dtSource.Select(condition);
+            foreach (DataRow row in dataRowArray)
+            {
+                // DBNull is skipped before ToString, so a null cell never adds an empty string to
+                // the list.
+                if (row[ColumnName] == System.DBNull.Value || list.Contains(row[ColumnName].ToString()))
+                {
+                    continue;
+                }
+                list.Add(row[ColumnName].ToString());
+            }
+            return list;
+        }
+        /// <summary>
+        /// 读取罪犯台账信息
+        /// </summary>
+        /// <param name="drJinBi">罪犯基本信息</param>
+        /// <returns></returns>
+        private bool InitCrmTaiZhangList(System.Data.DataRow drJinBi)
+        {
+            try
+            {
+                this.tvJinBiRecordList.Nodes.Clear();
+                this.lvJinBiRecordList.Items.Clear();
+                // The trimmed ID is concatenated directly into the SQL text, so it must be a bare
+                // numeric value.
+                string JinBiRecord_ID = drJinBi["ID"].ToString().Trim();
+                // JiLuDate is built without zero padding. For 3 April 2010 it reads "2010-4-3".
+                string strSql = @"SELECT ID,JinBiJiLuID,ZuiFanBiaoXian,JinBiShiID,JiLuShiJian,(CAST(year(JiLuShiJian)AS varchar(4))+'-'+CAST(month(JiLuShiJian) AS varchar(2))+'-'+CAST(day(JiLuShiJian) AS varchar(2)))AS JiLuDate,ZongJie FROM XLDB_RENTETIA_JinBiTaiZhangJiLu WHERE JinBiJiLuID=" + JinBiRecord_ID + " ORDER By JiLuShiJian DESC";
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+                return false;
+            }
+        }
+
+        public DataRow GetPrisonerInfo(string CrmCode)
+        {
+            try
+            {
+                string strSql = "SELECT C.*,D.PuWei_Seq,D.PuWei_ID,D.PuWei_Code FROM (select A.Crm_Code,A.Crm_Name,B.Room_Code,B.Room_Seq,B.Room_Id,A.JailArea ,A.ZuiMing,A.Crm_PuWei from XLDB_Criminal AS A INNER JOIN XLDB_Crm_Room AS B ON A.Crm_Room=B.Room_Id AND A.JailArea=B.JailArea AND A.Crm_Code='" + CrmCode + "') AS C INNER JOIN XLDB_Crm_PuWei AS D ON C.Room_Id=D.Crm_Room AND C.Crm_PuWei=D.PuWei_ID";
+                DataSet ds = DBHelp.SQLMIXService.QueryDSBySql(strSql);
+                return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0] : null;
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+                return null;
+            }
+        }
+        private void GetZuiFanYiJiaoInfo(string ShenPiDanID, string ShenPiDanType, System.Data.DataRow drCrmInfo)
+        {
+        }
+        private void GetFuZeMingJingXinXi(string ShenPiDanID, string ShenPiDanType, string CrmNumber)
+        {
+        }
+
+        #region
+        private void InitPrisonerInfo(string Crm_Code, string Crm_Name, string JianQu, string JianShe)
+        {
+        }
+
+        private string GetJialName(string JailArea)
+        {
+            return null;
+        }
+        #endregion
+
+        private void InitSourceCrmInfo(string CrmName, string CrmCode, string CrmBirth, string CrmZuiXing, string CrmXingZhong,
+            string CrmXingQiStart, string CrmXingQiEnd, string CrmJianQu, string CrmJianShe, string CrmPuWei)
+        {
+            this.txtCrmName.Text = CrmName;
+            this.txtCrmNumber.Text = CrmCode;
+            this.txtCrmBirthDate.Text = CrmBirth;
+            this.txtZuiMing.Text = CrmZuiXing;
+            this.txtXingZhong.Text = CrmXingZhong;
+            this.txtJianQu.Text = GetJialName(CrmJianQu);
+            // Cell and bed are shown as one text. Cell 3 and bed 5 read "3室/5床".
+            this.txtJianShe.Text = CrmJianShe + "室/" + CrmPuWei + "床";
+            this.txtXingQiStart.Text = CrmXingQiStart;
+            this.txtXingQiEnd.Text = CrmXingQiEnd;
+            // The span counts both end days. Start 2020-01-01 and end 2020-01-10 give 10 days,
+            // because the extra day is added to the end date before subtracting. Both strings must
+            // be parseable dates, or Parse throws here after the other boxes have already been
+            // filled.
+            TimeSpan tsHuiYiSj = DateTime.Parse(CrmXingQiEnd).AddDays(1) - DateTime.Parse(CrmXingQiStart);
+            this.txtRestXingQi.Text = tsHuiYiSj.Days.ToString() + "天";
+        }
+
+        private bool GetZuiFanJinBiShenQingInfo(string ShenPiDanID, System.Data.DataRow drCrmInfo)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Shows or hides all ten leader approval boxes together, so they always share one
+        /// visibility state.
+        /// </summary>
+        private void DoVisibleLingDaoGroupBoxes(bool isVisible)
+        {
+            this.gbLDEmpty1.Visible = isVisible;
+            this.gbLDEmpty2.Visible = isVisible;
+            this.gbLDShenPiRenName.Visible = isVisible;
+            this.gbLDShenPiRenSign.Visible = isVisible;
+            this.gbLDShenPiRenSignTip.Visible = isVisible;
+            this.gbLDShenPiRenTip.Visible = isVisible;
+            this.gbLDYiJianContent.Visible = isVisible;
+            this.gbLingDaoYiJian.Visible = isVisible;
+            this.gbLDPiZhun.Visible = isVisible;
+            this.gbLDBuPiZhun.Visible = isVisible;
+        }
+
+        private void JinBiRecodDetailForm_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // The camera of the confinement room shown, its recorder and its recordings, from Config.xml.
+                foreach (System.Xml.XmlNode video in Program.Config.SelectNodes("/Integration/Videos/Video"))
+                {
+                    if (video.Attributes["Room"].Value != this.txtYJinBiShi.Text)
+                        continue;
+                    lastVideo = new DRADELIN.PublicVideo(video);
+                    foreach (System.Xml.XmlNode dvr in Program.Config.SelectNodes("/Integration/Dvrs/Dvr"))
+                        if (dvr.Attributes["NM"].Value == lastVideo.dvrName)
+                            lastDvr = new DRADELIN.PublicDvr(dvr);
+                    foreach (System.Xml.XmlNode record in video.SelectNodes("Record"))
+                        lvVideoList.Items.Add("(" + lastVideo.dvrName + ")" + DateTime.Parse(record.Attributes["Time"].Value).ToString("yyyy-MM-dd HH:mm:ss"));
+                    lastDvr.Login();
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+        private void tvCrmList_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            try
+            {
+
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+
+
+
+        private void tvJinBiRecordList_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+
+        }
+
+        private void lvJinBiRecordList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.lvJinBiRecordList.SelectedIndices.Count > 0)
+            {
+                // The list item's Tag carries the log row. An item whose Tag is not a DataRow
+                // clears the detail boxes instead of keeping the previous entry.
+                DataRow drJinBi = this.lvJinBiRecordList.Items[lvJinBiRecordList.SelectedIndices[0]].Tag as DataRow;
+                if (drJinBi != null)
+                {
+                    this.txtTCrmName.Text = drJinBi["ZuiFanXingMing"].ToString();
+                    this.txtTCrmNumber.Text = drJinBi["ZuiFanBianHao"].ToString();
+                    this.txtTJiLu.Text = drJinBi["ZuiFanBiaoXian"].ToString();
+                    this.txtTBiaoXianZJ.Text = drJinBi["ZongJie"].ToString();
+                    // Reformats the recording time into a fixed 24-hour layout. A value that is
+                    // not a parseable date throws out of this handler, because no catch is present
+                    // here.
+                    this.txtRecordTime.Text = DateTime.Parse(drJinBi["JiLuShiJian"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
+                    this.txtPoliceName.Text = drJinBi["MingJingXingMing"].ToString();
+                    this.txtPoliceNumber.Text = drJinBi["MingJingBianHao"].ToString();
+                }
+                else
+                {
+                    this.txtTCrmNumber.Text = "";
+                    this.txtTCrmName.Text = "";
+                    this.txtTJiLu.Text = "";
+                    this.txtTBiaoXianZJ.Text = "";
+                    this.txtRecordTime.Text = "";
+                    this.txtPoliceName.Text = "";
+                    this.txtPoliceNumber.Text = "";
+                }
+            }
+        }
+
+        private void JinBiRecodDetailForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                StopPlayBack();
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+        private void buttonX4_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (playBackID < 0)
+                {
+                    return;
+                }
+                switch (lastDvr.dvrType)
+                {
+                    case "hknethc":
+                        HKNetHCDllImport.PlayBackControl(playBackID, 3, 0);
+                        break;
+                    case "dhnethc":
+                        DHDllImport.CLIENT_PausePlayBack((long)playBackID, true);
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+
+
+        private void buttonX3_Click(object sender, EventArgs e)
+        {
+            try
+            {
+
+                StopPlayBack();
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+        /// <summary>
+        /// Does nothing while no playback is open, that is while playBackID is negative. The handle
+        /// is reset to -1 only for the two known recorder types, so any other type leaves it
+        /// unchanged.
+        /// </summary>
+        private void StopPlayBack()
+        {
+            try
+            {
+
+                if (playBackID < 0)
+                {
+                    return;
+                }
+                // lastDvr must be set whenever playBackID is non-negative. Otherwise this switch
+                // dereferences null, and the catch below only logs it.
+                switch (lastDvr.dvrType)
+                {
+
+                    case "hknethc":
+                        HKNetHCDllImport.StopPlayBack(playBackID);
+                        playBackID = -1;
+                        break;
+                    case "dhnethc":
+                        DHDllImport.CLIENT_StopPlayBack((long)playBackID);
+                        playBackID = -1;
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+        private void lvVideoList_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            try
+            {
+                if (lvVideoList.SelectedItems.Count > 0)
+                {
+                    ListViewItem item = lvVideoList.SelectedItems[0];
+
+                    // The first column text is expected to hold a prefix closed by ')' followed by
+                    // a date-time. A text with no ')' makes index 1 out of range, and the
+                    // exception is only logged.
+                    DateTime dtr = DateTime.Parse((item.SubItems[0].Text.Split(')')[1]));
+                    // Plays a six-minute window centred on the logged moment. A 10:00:00 entry
+                    // gives 20xx..095700 to ..100300 in yyyyMMddHHmmss.
+                    string playTimeStart = dtr.AddMinutes(-3).ToString("yyyyMMddHHmmss");
+                    string Endtime = dtr.AddMinutes(3).ToString("yyyyMMddHHmmss");
+                    switch (lastDvr.DvrType)
+                    {
+                        case "hknethc":
+                            {
+                                // The recorder is logged in on demand, because a negative LoginId
+                                // means no session is open.
+                                if (lastDvr.LoginId < 0)
+                                {
+                                    lastDvr.Login();
+                                }
+                                // Any previous playback is stopped before a new one starts on the
+                                // same panel. If the stop call fails, the old handle is still
+                                // overwritten by the new one.
+                                if (playBackID >= 0)
+                                {
+                                    if (HKNetHCDllImport.StopPlayBack(playBackID))
+                                    {
+                                        playBackID = -1;
+                                    }
+                                }
+                                playBackID = HKNetHCDllImport.PlayBackByTime(lastDvr.LoginId, lastVideo.ChannelId, playTimeStart, Endtime, this.pnlTVideo.Handle);
+                                // Sent right after opening. It acts on whatever handle
+                                // PlayBackByTime returned, even a failed negative one.
+                                HKNetHCDllImport.PlayBackControl(playBackID, 1, 0);
+                                break;
+                            }
+                        case "dhnethc":
+                            {
+                                // For this recorder type only handles above zero are stopped, so a
+                                // handle of 0 is never stopped before it is replaced.
+                                if (playBackID > 0)
+                                {
+                                    if (DHDllImport.CLIENT_StopPlayBack((long)playBackID))
+                                    {
+                                        playBackID = -1;
+                                    }
+                                }
+                                playBackID = DHDllImport.PlayBackByTime(lastDvr.LoginId, lastVideo.ChannelId, playTimeStart, Endtime, this.pnlTVideo.Handle);
+                                break;
+                            }
+                        case "jync":
+                            break;
+                        default:
+                            break;
+                    }
+
+
+                }
+
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
+        }
+
+        private void JinBiRecodDetailForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
+
+
+
+        private void lvJinBiRecordList_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            try
+            {
+                // Any selection change with no selected item, including a cleared selection,
+                // leaves the boxes as they are.
+                if (this.lvJinBiRecordList.SelectedItems.Count == 0)
+                {
+                    return;
+                }
+                ListViewItem li = this.lvJinBiRecordList.SelectedItems[0];
+                if (li == null)
+                {
+                    return;
+                }
+                // Fills the boxes from fixed text keyed on the item caption. Captions that match
+                // none of these cases leave the current contents untouched.
+                switch (li.Text.Trim())
+                {
+                    case "自残":
+                        this.txtTJiLu.Text = "该犯今天有自残的倾向，用自己的头部撞击禁闭室的门。";
+                        this.txtTBiaoXianZJ.Text = "情绪低落";
+                        this.txtRecordTime.Text = "2010-4-3";
+                        this.txtPoliceNumber.Text = "3378222";
+                        this.txtPoliceName.Text = "某某某";
+                        break;
+                    case "喧闹":
+                        this.txtTJiLu.Text = "该犯今天有情绪良好，大声哼唱流行歌曲。";
+                        this.txtTBiaoXianZJ.Text = "该犯情绪良好";
+                        this.txtRecordTime.Text = "2010-4-4";
+                        this.txtPoliceNumber.Text = "3378035";
+                        this.txtPoliceName.Text = "某某某";
+                        break;
+                    case "呼叫":
+                        this.txtTJiLu.Text = "该犯今天可能有轻微感冒，经常呼叫要水喝";
+                        this.txtTBiaoXianZJ.Text = "情绪稳定";
+                        this.txtRecordTime.Text = "2010-4-6";
+                        this.txtPoliceNumber.Text = "3378166";
+                        this.txtPoliceName.Text = "某某某";
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorsAccess.Write(ex);
+            }
         }
     }
 }

@@ -4,7 +4,7 @@ namespace DRADELIN.Integration
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart3()
+        private void FinishInitializeComponent()
         {
             this.txtYCrmName.ReadOnly = true;
             this.txtYCrmName.Size = new System.Drawing.Size(156, 21);

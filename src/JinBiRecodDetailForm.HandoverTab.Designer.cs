@@ -13,7 +13,7 @@ namespace DRADELIN.Integration
         /// <summary>
         /// Lays out the ledger list and the handover panels; every text box is read-only.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeHandoverTab()
         {
             this.lvJinBiRecordList.Location = new Point(0x90, 3);
             this.lvJinBiRecordList.MultiSelect = false;
