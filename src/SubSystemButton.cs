@@ -44,7 +44,7 @@ namespace DRADELIN.Integration {
         /// <summary>
         /// 子系统按钮被按下触发的事件
         /// </summary>
-        SubSystemClick h = null;
+        SubSystemClick clickHandlers = null;
         private System.ComponentModel.IContainer components = null;
 
         public SubSystemButton() {
@@ -52,8 +52,8 @@ namespace DRADELIN.Integration {
         }
 
         public event SubSystemClick subSystemClick {
-            add { h += value; }
-            remove { h -= value; }
+            add { clickHandlers += value; }
+            remove { clickHandlers -= value; }
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace DRADELIN.Integration {
         /// 子系统按钮被按下时触发的事件
         /// </summary>
         public void SubSystem_Click(object sender, System.EventArgs e) {
-            if(h != null) {
-                h(this, e);
+            if(clickHandlers != null) {
+                clickHandlers(this, e);
             }
         }
 
