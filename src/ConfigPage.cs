@@ -111,11 +111,11 @@ namespace DRADELIN.Integration
             this.treeViewProject.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewProject_NodeMouseDoubleClick);
             this.treeViewProject.MouseUp += new System.Windows.Forms.MouseEventHandler(this.treeViewProject_MouseUp);
             // 
-            // ProjectConfigPage
+            // ConfigPage
             // 
             this.Controls.Add(this.treeViewProject);
             this.Name = "ConfigPage";
-            this.Load += new System.EventHandler(this.ProjectConfigPage_Load);
+            this.Load += new System.EventHandler(this.ConfigPage_Load);
             this.ResumeLayout(false);
 
         }
@@ -272,11 +272,10 @@ namespace DRADELIN.Integration
         /// <param name="inMap">True表示在上墙上</param>
         private void SetIPNodeImage(TreeNode node, bool inMap)
         {
-            int index;
             if (inMap)
-                node.SelectedImageIndex = node.ImageIndex = index = arraylistIconName.IndexOf("Visible");
+                node.SelectedImageIndex = node.ImageIndex = arraylistIconName.IndexOf("Visible");
             else
-                node.SelectedImageIndex = node.ImageIndex = index = arraylistIconName.IndexOf("Hide");
+                node.SelectedImageIndex = node.ImageIndex = arraylistIconName.IndexOf("Hide");
         }
 
         /// <summary>
@@ -286,18 +285,16 @@ namespace DRADELIN.Integration
         /// <param name="treeNodeParent">父节点</param>
         private void CreateProjectTree(XmlNode node, TreeNode treeNodeParent)
         {
-            ShowWindowDelegate InvokeDelegate=null;
             try
             {
                 PublicMessage.publicControl.Invoke(
-                    InvokeDelegate = delegate
+                    new ShowWindowDelegate(delegate
                     {
                         TreeNode treeNode;
                         NodeItemData itemData;
                         GateWayBaseV gateway;
                         Guid ipID;
                         IPBase ipBase;
-                        int imageIndex;
                         // "Config" creates the root node. It is tagged as Subsystems so that its
                         // right-click menu offers the project name and new gateway entries.
                         if (node.Name == "Config")
@@ -305,7 +302,7 @@ namespace DRADELIN.Integration
                             treeNodeParent = treeViewProject.Nodes.Add(node.Attributes["NM"].Value);
                             itemData = new NodeItemData(TreeNodeType.Subsystems, null);
                             treeNodeParent.Tag = itemData;
-                            treeNodeParent.ImageIndex = treeNodeParent.SelectedImageIndex = imageIndex = GetImageIndex(itemData);
+                            treeNodeParent.ImageIndex = treeNodeParent.SelectedImageIndex = GetImageIndex(itemData);
                         }
                         else if (node.Name == "SubSystems")
                         {//子系统网关根节点
@@ -318,7 +315,7 @@ namespace DRADELIN.Integration
                             treeNodeParent = treeNodeParent.Nodes.Add(node.Attributes["NM"].Value);
                             itemData = new NodeItemData(TreeNodeType.GateWay, DRADELIN.Messenger.GetGateWayCByGateWayGuid(new Guid(node.Attributes["GUID"].Value)));
                             treeNodeParent.Tag = itemData;
-                            treeNodeParent.ImageIndex = treeNodeParent.SelectedImageIndex = imageIndex = GetImageIndex(itemData);
+                            treeNodeParent.ImageIndex = treeNodeParent.SelectedImageIndex = GetImageIndex(itemData);
                         }
                         else if (node.Name == "IPs")
                         {
@@ -331,7 +328,7 @@ namespace DRADELIN.Integration
                             ipBase = DRADELIN.Messenger.GetIPByIPGuid(gateway.GateWayID, ipID);
                             itemData = new NodeItemData(TreeNodeType.IP, ipBase);
                             treeNode.Tag = itemData;
-                            treeNode.ImageIndex = treeNode.SelectedImageIndex = imageIndex = GetImageIndex(itemData);
+                            treeNode.ImageIndex = treeNode.SelectedImageIndex = GetImageIndex(itemData);
                             // A GUID that appears twice keeps its first node in the table, while
                             // the tree still shows both nodes.
                             if (!hashtableIPIDToTreeNode.ContainsKey(ipID))
@@ -349,7 +346,7 @@ namespace DRADELIN.Integration
                         {//递归加载
                             CreateProjectTree(childNode, treeNodeParent);
                         }
-                    }
+                    })
                 );
             }
             catch (Exception ex)
@@ -449,7 +446,7 @@ namespace DRADELIN.Integration
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ProjectConfigPage_Load(object sender, EventArgs e)
+        private void ConfigPage_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
 
