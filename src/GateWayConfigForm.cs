@@ -383,24 +383,24 @@ namespace DRADELIN.Integration
 					return;
 				}
 				string sAssembly = string.Empty;
-				string sNameSpace = string.Empty;
-				object[] nodeitfaceG = null;
+				string sClassName = string.Empty;
+				object[] pageArgs = null;
 				if(gateway==null)//新建网关
 				{
 					sAssembly = xmlNodeGateWayTemplate.Attributes["LN"].Value;
-					sNameSpace = xmlNodeGateWayTemplate.Attributes["CN"].Value;
-					nodeitfaceG = new object[]{xmlNodeGateWayTemplate};
+					sClassName = xmlNodeGateWayTemplate.Attributes["CN"].Value;
+					pageArgs = new object[]{xmlNodeGateWayTemplate};
 				}
 				else//编辑网关
 				{
 					sAssembly = gateway.XmlNodeGateWay.Attributes["LN"].Value;
-					sNameSpace = gateway.XmlNodeGateWay.Attributes["CN"].Value;
-					nodeitfaceG = new object[]{gateway};
+					sClassName = gateway.XmlNodeGateWay.Attributes["CN"].Value;
+					pageArgs = new object[]{gateway};
 				}
 				// A page created earlier is disposed here, before its reference is replaced.
 				if(itfaceConfigPage!=null)
 					itfaceConfigPage.Dispose();
-				itfaceConfigPage = GateWayConfig.CreateGateWayConfigPage(sAssembly,sNameSpace,nodeitfaceG); 
+				itfaceConfigPage = GateWayConfig.CreateGateWayConfigPage(sAssembly,sClassName,pageArgs); 
 				if(itfaceConfigPage==null)
 				{
 					MessageBox.Show("无法创建网关配置页面");
@@ -411,7 +411,7 @@ namespace DRADELIN.Integration
 				// (604-600)/2 = 2.
 				AdjustFormSize();
 				itfaceConfigPage.Initialize();
-				Controls.Add((System.Windows.Forms.Control)itfaceConfigPage);
+				Controls.Add(itfaceConfigPage);
 				itfaceConfigPage.Left =  ((Width-itfaceConfigPage.Width)/2);
 				itfaceConfigPage.Top =  panel1.Bottom+5;
 				itfaceConfigPage.Invalidate();
