@@ -26,9 +26,9 @@ namespace DRADELIN.Integration
 		private System.Xml.XmlNode nodeCounterPlan = null;
 		private System.Data.DataSet dsCounterPlan = null;
 		private int powerCounterPlan = 0;
-		private System.Collections.ArrayList Array = null;         
+		private System.Collections.ArrayList deletedPlanIDs = null;         
         private int RunMode = -1;                                 
-        private DRADELIN.OwnerDrawControls.OwnerDrawButton buttonSave = null;//定义“增加”按钮
+        private DRADELIN.OwnerDrawControls.OwnerDrawButton buttonAdd = null;//定义“增加”按钮
         private DRADELIN.OwnerDrawControls.OwnerDrawButton buttonQuery = null;//定义“查询”按钮        
         private DRADELIN.OwnerDrawControls.OwnerDrawButton buttonRE = null;//定义“修改”按钮
         private DRADELIN.OwnerDrawControls.OwnerDrawButton buttonDelete = null;//定义“删除”按钮
@@ -99,7 +99,7 @@ namespace DRADELIN.Integration
             this.buttonDelete = new DRADELIN.OwnerDrawControls.OwnerDrawButton();
             this.buttonQuery = new DRADELIN.OwnerDrawControls.OwnerDrawButton();
             this.buttonRE = new DRADELIN.OwnerDrawControls.OwnerDrawButton();
-            this.buttonSave = new DRADELIN.OwnerDrawControls.OwnerDrawButton();
+            this.buttonAdd = new DRADELIN.OwnerDrawControls.OwnerDrawButton();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.SuspendLayout();
@@ -178,7 +178,7 @@ namespace DRADELIN.Integration
             this.groupBox2.Controls.Add(this.buttonDelete);
             this.groupBox2.Controls.Add(this.buttonQuery);
             this.groupBox2.Controls.Add(this.buttonRE);
-            this.groupBox2.Controls.Add(this.buttonSave);
+            this.groupBox2.Controls.Add(this.buttonAdd);
             this.groupBox2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.groupBox2.Location = new System.Drawing.Point(0, 456);
             this.groupBox2.Name = "groupBox2";
@@ -262,24 +262,24 @@ namespace DRADELIN.Integration
             this.buttonRE.UseVisualStyleBackColor = false;
             this.buttonRE.Click += new System.EventHandler(this.buttonRE_Click);
             // 
-            // buttonSave
+            // buttonAdd
             // 
-            this.buttonSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
-            this.buttonSave.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.buttonSave.CanSelectEd = true;
-            this.buttonSave.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonSave.DrawStyle = 1;
-            this.buttonSave.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.buttonSave.Location = new System.Drawing.Point(242, 16);
-            this.buttonSave.MainColor = System.Drawing.Color.Empty;
-            this.buttonSave.Name = "buttonSave";
-            this.buttonSave.OverColor = System.Drawing.Color.FromArgb(((int)(((byte)(116)))), ((int)(((byte)(136)))), ((int)(((byte)(207)))));
-            this.buttonSave.SelectEd = false;
-            this.buttonSave.Size = new System.Drawing.Size(52, 26);
-            this.buttonSave.TabIndex = 17;
-            this.buttonSave.Text = "增加";
-            this.buttonSave.UseVisualStyleBackColor = false;
-            this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
+            this.buttonAdd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.buttonAdd.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.buttonAdd.CanSelectEd = true;
+            this.buttonAdd.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonAdd.DrawStyle = 1;
+            this.buttonAdd.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.buttonAdd.Location = new System.Drawing.Point(242, 16);
+            this.buttonAdd.MainColor = System.Drawing.Color.Empty;
+            this.buttonAdd.Name = "buttonAdd";
+            this.buttonAdd.OverColor = System.Drawing.Color.FromArgb(((int)(((byte)(116)))), ((int)(((byte)(136)))), ((int)(((byte)(207)))));
+            this.buttonAdd.SelectEd = false;
+            this.buttonAdd.Size = new System.Drawing.Size(52, 26);
+            this.buttonAdd.TabIndex = 17;
+            this.buttonAdd.Text = "增加";
+            this.buttonAdd.UseVisualStyleBackColor = false;
+            this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
             // 
             // PlanManager
             // 
@@ -380,8 +380,7 @@ namespace DRADELIN.Integration
 				{
 					DataTable dt = ds.Tables["XLDB_Plans"];
 					int count = dt.Rows.Count;
-					int i=-1;
-					for(i=0;i<count;i++)
+					for(int i=0;i<count;i++)
 					{
 						// The list is rebuilt in table row order, so list index i always equals
 						// row index i. The edit, delete and selection handlers depend on this to
@@ -461,23 +460,24 @@ namespace DRADELIN.Integration
 				if(powerCounterPlan == 1 && RunMode == 0)
 				{
 					buttonDelete.Visible = true;
-					buttonSave.Visible = true;
+					buttonAdd.Visible = true;
 					buttonUP.Visible = true;
 				}
 				else if(powerCounterPlan == 1)
 				{
 					buttonDelete.Visible = true;
-					buttonSave.Visible = true;
+					buttonAdd.Visible = true;
 					buttonDelete.Location = new System.Drawing.Point(288, 16);
 					buttonRE.Location = new System.Drawing.Point(128, 16);
-					buttonSave.Location = new System.Drawing.Point(48, 16);
+					buttonAdd.Location = new System.Drawing.Point(48, 16);
 					buttonQuery.Location = new System.Drawing.Point(208, 16);
 				}	
 
 				listViewFiles.GridLines = true;
-				// Array is created here only if it is absent, so entries set before Load are kept.
-				if(Array == null)
-					Array = new ArrayList();
+				// deletedPlanIDs is created here only if it is absent, so entries set before Load
+				// are kept.
+				if(deletedPlanIDs == null)
+					deletedPlanIDs = new ArrayList();
 			}
 			catch(Exception e)
 			{
@@ -496,12 +496,12 @@ namespace DRADELIN.Integration
 		/// <summary>
 		/// 新增
 		/// </summary>
-		private void buttonSave_Click(object sender, System.EventArgs e)
+		private void buttonAdd_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
 				// "-1001" is the value buttonUP_Click writes into planname and content for the
-				// rows it adds from Array, so a user may not pick it as a name.
+				// rows it adds from deletedPlanIDs, so a user may not pick it as a name.
 				if(textBoxName.Text.Trim() == "-1001")
 				{
 					MessageBox.Show("预案名称合法！");
@@ -560,13 +560,13 @@ namespace DRADELIN.Integration
 				int indexR = -1;
 				// The empty-name check runs before the "-1001" check. Both run before a selection
 				// is required, so neither message depends on the selection.
-				if(textBoxName.Text.Trim().ToString() == "")
+				if(textBoxName.Text.Trim() == "")
 				{
 					MessageBox.Show("预案名称不能为空！");
 					return; 
 				}
 
-				if(textBoxName.Text.Trim().ToString() == "-1001")
+				if(textBoxName.Text.Trim() == "-1001")
 				{
 					MessageBox.Show("预案名称合法！");
 					return; 
@@ -579,8 +579,8 @@ namespace DRADELIN.Integration
 					if(textBoxName.Text.Trim()!="")
 					{
 						// The selected row's name is blanked before the duplicate scan so the row
-						// being edited never matches its own name. Line 570 puts the old name back
-						// if another row already holds the new one.
+						// being edited never matches its own name. The duplicate branch below puts the old
+						// name back if another row already holds the new one.
 						dsCounterPlan.Tables["XLDB_Plans"].Rows[indexR][1] = null;
 						//添加唯一性判断
 						int counts = dsCounterPlan.Tables["XLDB_Plans"].Rows.Count;
@@ -635,8 +635,7 @@ namespace DRADELIN.Integration
 					// closing the box does nothing.
 					if(s == "OK")
 					{
-						int indexR = -1;
-						indexR = listViewFiles.SelectedIndices[0];
+						int indexR = listViewFiles.SelectedIndices[0];
 						// The ID is parsed before anything is deleted. A non-numeric ID throws
 						// here, and the catch leaves the row and the list unchanged.
 						int iD = int.Parse(dsCounterPlan.Tables["XLDB_Plans"].Rows[indexR][0].ToString());//预案表中的第一列
@@ -647,7 +646,7 @@ namespace DRADELIN.Integration
 							dsCounterPlan.Tables["XLDB_Plans"].Rows[indexR].Delete();
 							dsCounterPlan.AcceptChanges();
 							// The next save sends a delete marker row for this ID.
-							Array.Add(iD);
+							deletedPlanIDs.Add(iD);
 						}
 						listViewFill(listViewFiles, dsCounterPlan);
 						textBoxName.Text = "";
@@ -674,8 +673,7 @@ namespace DRADELIN.Integration
 			{
 				if(listViewFiles.SelectedItems.Count > 0)
 				{
-					int indexT = -1;
-					indexT = listViewFiles.SelectedIndices[0];
+					int indexT = listViewFiles.SelectedIndices[0];
 					textBoxName.Text = listViewFiles.Items[indexT].SubItems[0].Text;
 					// Column 2 of the row at the same index holds the content. The name is read
 					// from the list item, which mirrors column 1.
@@ -694,25 +692,26 @@ namespace DRADELIN.Integration
 		{
 			try
 			{
-				// An absent dataset sends nothing. The Array rows go into a copy of the dataset,
-				// so the list never shows them, and Array is emptied once they are sent.
+				// An absent dataset sends nothing. The rows for deletedPlanIDs go into a copy of the
+				// dataset, so the list never shows them, and deletedPlanIDs is emptied once they
+				// are sent.
 				if(dsCounterPlan!=null)
 				{
 					DataSet dsUp = dsCounterPlan.Copy();
-					int lg = Array.Count;
+					int lg = deletedPlanIDs.Count;
 					for(int i = 0;i < lg;i++)
 					{
 						DataRow rowT = dsUp.Tables["XLDB_Plans"].NewRow();
-						// Each entry in Array becomes an extra row whose name and content are both
-						// "-1001". It is appended before the dataset is serialised, so it goes out
-						// in the same update message.
-						rowT["ID"] = Array[i].ToString();
+						// Each entry in deletedPlanIDs becomes an extra row whose name and content are
+						// both "-1001". It is appended before the dataset is serialised, so it goes
+						// out in the same update message.
+						rowT["ID"] = deletedPlanIDs[i].ToString();
 						rowT["planname"] = "-1001";
 						rowT["content"] = "-1001";
 						dsUp.Tables["XLDB_Plans"].Rows.Add(rowT);
 					}
 					if(UPXmlDocument(dsUp))
-						Array.Clear();
+						deletedPlanIDs.Clear();
 				}
 
 			}

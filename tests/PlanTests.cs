@@ -75,15 +75,15 @@ namespace DRADELIN.Integration.Tests
             WithPlans(plans =>
             {
                 Type(plans, "停电预案", "启动备用电源。");
-                Assert.Null(Press(plans, "buttonSave"));
+                Assert.Null(Press(plans, "buttonAdd"));
                 Assert.Equal(new[] { "火警预案", "脱逃预案", "停电预案" }, Names(plans));
 
                 Type(plans, " ");
-                Assert.Contains("预案名称不能为空！", Press(plans, "buttonSave"));
+                Assert.Contains("预案名称不能为空！", Press(plans, "buttonAdd"));
                 Type(plans, "火警预案");
-                Assert.Contains("预案名称不能重复！", Press(plans, "buttonSave"));
+                Assert.Contains("预案名称不能重复！", Press(plans, "buttonAdd"));
                 Type(plans, "-1001");
-                Assert.Contains("预案名称合法！", Press(plans, "buttonSave"));
+                Assert.Contains("预案名称合法！", Press(plans, "buttonAdd"));
                 Assert.Equal(3, Names(plans).Length);
             });
         }
@@ -146,7 +146,7 @@ namespace DRADELIN.Integration.Tests
                 WithPlans(plans =>
                 {
                     Type(plans, "停电预案", "启动备用电源。");
-                    Press(plans, "buttonSave");
+                    Press(plans, "buttonAdd");
                     Press(plans, "buttonUP");
                     Assert.True(server.Printed(line => line.StartsWith("<UpdateCounterplan>") && line.Contains("<planname>火警预案</planname>")
                         && line.Contains("<planname>停电预案</planname>")));
@@ -157,7 +157,7 @@ namespace DRADELIN.Integration.Tests
                     Assert.True(server.Printed(line => line.Contains("<ID>1</ID><planname>-1001</planname><content>-1001</content>")
                         && !line.Contains("<planname>火警预案</planname>")));
                     Type(plans, "地震预案");
-                    Press(plans, "buttonSave");
+                    Press(plans, "buttonAdd");
                     Assert.Equal(new[] { "脱逃预案", "停电预案", "地震预案" }, Names(plans));
                 }, server.Port);
         }
