@@ -69,7 +69,7 @@ namespace DRADELIN.Integration
         /// expression, in the order they first appear. Values are compared as strings, so 1 and "1"
         /// count as the same value. An empty result comes back as an empty list, never null.
         /// </summary>
-        private System.Collections.Generic.List<string> GetDatatTableDistinct(System.Data.DataTable dtSource, string ColumnName, string condition)
+        private System.Collections.Generic.List<string> GetDataTableDistinct(System.Data.DataTable dtSource, string ColumnName, string condition)
         {
             System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
             DataRow[] dataRowArray = dtSource.Select(condition);
@@ -289,7 +289,7 @@ namespace DRADELIN.Integration
                         HKNetHCDllImport.PlayBackControl(playBackID, 3, 0);
                         break;
                     case "dhnethc":
-                        DHDllImport.CLIENT_PausePlayBack((long)playBackID, true);
+                        DHDllImport.CLIENT_PausePlayBack(playBackID, true);
                         break;
                 }
             }
@@ -338,7 +338,7 @@ namespace DRADELIN.Integration
                         playBackID = -1;
                         break;
                     case "dhnethc":
-                        DHDllImport.CLIENT_StopPlayBack((long)playBackID);
+                        DHDllImport.CLIENT_StopPlayBack(playBackID);
                         playBackID = -1;
                         break;
                     default:
@@ -362,7 +362,7 @@ namespace DRADELIN.Integration
                     // The first column text is expected to hold a prefix closed by ')' followed by
                     // a date-time. A text with no ')' makes index 1 out of range, and the
                     // exception is only logged.
-                    DateTime dtr = DateTime.Parse((item.SubItems[0].Text.Split(')')[1]));
+                    DateTime dtr = DateTime.Parse(item.SubItems[0].Text.Split(')')[1]);
                     // Plays a six-minute window centred on the logged moment. A 10:00:00 entry
                     // gives 20xx..095700 to ..100300 in yyyyMMddHHmmss.
                     string playTimeStart = dtr.AddMinutes(-3).ToString("yyyyMMddHHmmss");
@@ -399,7 +399,7 @@ namespace DRADELIN.Integration
                                 // handle of 0 is never stopped before it is replaced.
                                 if (playBackID > 0)
                                 {
-                                    if (DHDllImport.CLIENT_StopPlayBack((long)playBackID))
+                                    if (DHDllImport.CLIENT_StopPlayBack(playBackID))
                                     {
                                         playBackID = -1;
                                     }
