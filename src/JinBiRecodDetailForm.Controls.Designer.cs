@@ -31,11 +31,7 @@ namespace DRADELIN.Integration
         /// only when its item's AttachedControl points to it, so rename or remove them in pairs.
         /// </summary>
         private DevComponents.DotNetBar.TabControl tabControl1;
-        /// <summary>
-        /// The panel and the item differ in one syllable (YanShi and YuanShi). Both names are used
-        /// as they stand, so search for each spelling when renaming.
-        /// </summary>
-        private DevComponents.DotNetBar.TabControlPanel tcpYanShiJinBiShenQDan;
+        private DevComponents.DotNetBar.TabControlPanel tcpYuanShiJinBiShenQDan;
         private DevComponents.DotNetBar.TabItem tbYuanShiJinBiShenQDan;
         private DevComponents.DotNetBar.TabControlPanel tcpCrmYiJiaoJiLu;
         private DevComponents.DotNetBar.TabItem tbCrmYiJiaoJiLu;

@@ -32,7 +32,7 @@ namespace DRADELIN.Integration
             this.tvCrmList = new System.Windows.Forms.TreeView();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tabControl1 = new DevComponents.DotNetBar.TabControl();
-            this.tcpYanShiJinBiShenQDan = new DevComponents.DotNetBar.TabControlPanel();
+            this.tcpYuanShiJinBiShenQDan = new DevComponents.DotNetBar.TabControlPanel();
             this.panelLeft = new System.Windows.Forms.Panel();
             this.gbYZRepeal = new DRADELIN.OwnerDrawControls.XLGroupBox();
             this.gbYZtxtTime = new DRADELIN.OwnerDrawControls.XLGroupBox();
@@ -299,7 +299,7 @@ namespace DRADELIN.Integration
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).BeginInit();
             this.tabControl1.SuspendLayout();
-            this.tcpYanShiJinBiShenQDan.SuspendLayout();
+            this.tcpYuanShiJinBiShenQDan.SuspendLayout();
             this.panelLeft.SuspendLayout();
             this.gbYZtxtTime.SuspendLayout();
             this.gbYZSiginTime.SuspendLayout();
@@ -513,7 +513,7 @@ namespace DRADELIN.Integration
             this.tabControl1.BackColor = System.Drawing.Color.FromArgb(194, 217, 247);
             this.tabControl1.CanReorderTabs = true;
             this.tabControl1.Controls.Add(this.tcpCrmYiJiaoJiLu);
-            this.tabControl1.Controls.Add(this.tcpYanShiJinBiShenQDan);
+            this.tabControl1.Controls.Add(this.tcpYuanShiJinBiShenQDan);
             this.tabControl1.Controls.Add(this.tcpJinBiTaiZhang);
             this.tabControl1.Location = new System.Drawing.Point(3, 1);
             this.tabControl1.Name = "tabControl1";
@@ -527,23 +527,23 @@ namespace DRADELIN.Integration
             this.tabControl1.Tabs.Add(this.tbCrmYiJiaoJiLu);
             this.tabControl1.Text = "tabControl1";
             // 
-            // tcpYanShiJinBiShenQDan
+            // tcpYuanShiJinBiShenQDan
             // 
-            this.tcpYanShiJinBiShenQDan.AutoScroll = true;
-            this.tcpYanShiJinBiShenQDan.Controls.Add(this.panelLeft);
-            this.tcpYanShiJinBiShenQDan.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tcpYanShiJinBiShenQDan.Location = new System.Drawing.Point(0, 26);
-            this.tcpYanShiJinBiShenQDan.Name = "tcpYanShiJinBiShenQDan";
-            this.tcpYanShiJinBiShenQDan.Padding = new System.Windows.Forms.Padding(1);
-            this.tcpYanShiJinBiShenQDan.Size = new System.Drawing.Size(780, 719);
-            this.tcpYanShiJinBiShenQDan.Style.BackColor1.Color = System.Drawing.Color.FromArgb(144, 156, 187);
-            this.tcpYanShiJinBiShenQDan.Style.BackColor2.Color = System.Drawing.Color.FromArgb(230, 233, 240);
-            this.tcpYanShiJinBiShenQDan.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.tcpYanShiJinBiShenQDan.Style.BorderColor.Color = System.Drawing.SystemColors.ControlDark;
-            this.tcpYanShiJinBiShenQDan.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
-            this.tcpYanShiJinBiShenQDan.Style.GradientAngle = 90;
-            this.tcpYanShiJinBiShenQDan.TabIndex = 1;
-            this.tcpYanShiJinBiShenQDan.TabItem = this.tbYuanShiJinBiShenQDan;
+            this.tcpYuanShiJinBiShenQDan.AutoScroll = true;
+            this.tcpYuanShiJinBiShenQDan.Controls.Add(this.panelLeft);
+            this.tcpYuanShiJinBiShenQDan.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcpYuanShiJinBiShenQDan.Location = new System.Drawing.Point(0, 26);
+            this.tcpYuanShiJinBiShenQDan.Name = "tcpYuanShiJinBiShenQDan";
+            this.tcpYuanShiJinBiShenQDan.Padding = new System.Windows.Forms.Padding(1);
+            this.tcpYuanShiJinBiShenQDan.Size = new System.Drawing.Size(780, 719);
+            this.tcpYuanShiJinBiShenQDan.Style.BackColor1.Color = System.Drawing.Color.FromArgb(144, 156, 187);
+            this.tcpYuanShiJinBiShenQDan.Style.BackColor2.Color = System.Drawing.Color.FromArgb(230, 233, 240);
+            this.tcpYuanShiJinBiShenQDan.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.tcpYuanShiJinBiShenQDan.Style.BorderColor.Color = System.Drawing.SystemColors.ControlDark;
+            this.tcpYuanShiJinBiShenQDan.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.tcpYuanShiJinBiShenQDan.Style.GradientAngle = 90;
+            this.tcpYuanShiJinBiShenQDan.TabIndex = 1;
+            this.tcpYuanShiJinBiShenQDan.TabItem = this.tbYuanShiJinBiShenQDan;
             // 
             // panelLeft
             // 
@@ -2030,7 +2030,7 @@ namespace DRADELIN.Integration
             // 
             // tbYuanShiJinBiShenQDan
             // 
-            this.tbYuanShiJinBiShenQDan.AttachedControl = this.tcpYanShiJinBiShenQDan;
+            this.tbYuanShiJinBiShenQDan.AttachedControl = this.tcpYuanShiJinBiShenQDan;
             this.tbYuanShiJinBiShenQDan.Name = "tbYuanShiJinBiShenQDan";
             this.tbYuanShiJinBiShenQDan.Text = "原始禁闭审批单";
             // 

@@ -83,7 +83,7 @@ namespace DRADELIN.Integration
             this.panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
             this.tabControl1.ResumeLayout(false);
-            this.tcpYanShiJinBiShenQDan.ResumeLayout(false);
+            this.tcpYuanShiJinBiShenQDan.ResumeLayout(false);
             this.panelLeft.ResumeLayout(false);
             this.gbYZtxtTime.ResumeLayout(false);
             this.gbYZSiginTime.ResumeLayout(false);
