@@ -193,7 +193,7 @@ namespace DRADELIN.Integration {
                 // While the mask is hidden its height is left alone. It is recomputed when the
                 // panel is collapsed.
                 if (this.panelControlMask.Visible) {
-                    this.panelControlMask.Height = this.Height - this.buttonXControlDevice.Bottom; ;
+                    this.panelControlMask.Height = this.Height - this.buttonXControlDevice.Bottom;
                 }
             } catch (Exception err) {
                 ErrorsAccess.Write(err);
