@@ -54,8 +54,8 @@ namespace DRADELIN.Integration
         /// </summary>
         private DevComponents.DotNetBar.Controls.Slider slider2;
         private DevComponents.DotNetBar.ButtonX buttonX5;
-        private DevComponents.DotNetBar.ButtonX buttonX4;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
+        private DevComponents.DotNetBar.ButtonX buttonPause;
+        private DevComponents.DotNetBar.ButtonX buttonStop;
         /// <summary>
         /// The video output is drawn into this panel's window. It is a child control, so
         /// base.Dispose destroys its handle when the form closes, and any player still drawing into

@@ -220,8 +220,8 @@ namespace DRADELIN.Integration
             this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
             this.slider2 = new DevComponents.DotNetBar.Controls.Slider();
             this.buttonX5 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonPause = new DevComponents.DotNetBar.ButtonX();
+            this.buttonStop = new DevComponents.DotNetBar.ButtonX();
             this.pnlTVideo = new System.Windows.Forms.Panel();
             this.groupPanel3 = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.tvJinBiRecordList = new System.Windows.Forms.TreeView();
@@ -2393,8 +2393,8 @@ namespace DRADELIN.Integration
             this.groupPanel5.Controls.Add(this.lvVideoList);
             this.groupPanel5.Controls.Add(this.slider2);
             this.groupPanel5.Controls.Add(this.buttonX5);
-            this.groupPanel5.Controls.Add(this.buttonX4);
-            this.groupPanel5.Controls.Add(this.buttonX3);
+            this.groupPanel5.Controls.Add(this.buttonPause);
+            this.groupPanel5.Controls.Add(this.buttonStop);
             this.groupPanel5.Controls.Add(this.pnlTVideo);
             this.groupPanel5.Location = new System.Drawing.Point(453, 250);
             this.groupPanel5.Name = "groupPanel5";
@@ -2458,29 +2458,29 @@ namespace DRADELIN.Integration
             this.buttonX5.Text = "打开声音";
             this.buttonX5.Visible = false;
             // 
-            // buttonX4
+            // buttonPause
             // 
-            this.buttonX4.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX4.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX4.Location = new System.Drawing.Point(51, 295);
-            this.buttonX4.Name = "buttonX4";
-            this.buttonX4.Size = new System.Drawing.Size(43, 23);
-            this.buttonX4.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
-            this.buttonX4.TabIndex = 5;
-            this.buttonX4.Text = "暂停";
-            this.buttonX4.Click += new System.EventHandler(this.buttonX4_Click);
+            this.buttonPause.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.buttonPause.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.buttonPause.Location = new System.Drawing.Point(51, 295);
+            this.buttonPause.Name = "buttonPause";
+            this.buttonPause.Size = new System.Drawing.Size(43, 23);
+            this.buttonPause.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
+            this.buttonPause.TabIndex = 5;
+            this.buttonPause.Text = "暂停";
+            this.buttonPause.Click += new System.EventHandler(this.buttonPause_Click);
             // 
-            // buttonX3
+            // buttonStop
             // 
-            this.buttonX3.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX3.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.buttonX3.Location = new System.Drawing.Point(2, 295);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new System.Drawing.Size(43, 23);
-            this.buttonX3.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
-            this.buttonX3.TabIndex = 4;
-            this.buttonX3.Text = "停止";
-            this.buttonX3.Click += new System.EventHandler(this.buttonX3_Click);
+            this.buttonStop.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.buttonStop.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.buttonStop.Location = new System.Drawing.Point(2, 295);
+            this.buttonStop.Name = "buttonStop";
+            this.buttonStop.Size = new System.Drawing.Size(43, 23);
+            this.buttonStop.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2003;
+            this.buttonStop.TabIndex = 4;
+            this.buttonStop.Text = "停止";
+            this.buttonStop.Click += new System.EventHandler(this.buttonStop_Click);
             // 
             // pnlTVideo
             // 

@@ -275,7 +275,7 @@ namespace DRADELIN.Integration
             }
         }
 
-        private void buttonX4_Click(object sender, EventArgs e)
+        private void buttonPause_Click(object sender, EventArgs e)
         {
             try
             {
@@ -301,7 +301,7 @@ namespace DRADELIN.Integration
 
 
 
-        private void buttonX3_Click(object sender, EventArgs e)
+        private void buttonStop_Click(object sender, EventArgs e)
         {
             try
             {

@@ -75,7 +75,7 @@ namespace DRADELIN.Integration.Tests
                 Assert.True(first > 0);
                 Assert.Equal("通道1  2026-12-01 09:57:00 - 10:03:00", Harness.Field<Panel>(record, "pnlTVideo").Text);
 
-                Harness.Field<ButtonX>(record, "buttonX4").PerformClick();
+                Harness.Field<ButtonX>(record, "buttonPause").PerformClick();
                 Assert.True(DvrPlayback.Plays[first]);
 
                 PlayEntry(record, 1);
@@ -83,7 +83,7 @@ namespace DRADELIN.Integration.Tests
                 Assert.Equal("通道1  2026-12-02 14:27:00 - 14:33:00", Harness.Field<Panel>(record, "pnlTVideo").Text);
 
                 int second = Playing(record);
-                Harness.Field<ButtonX>(record, "buttonX3").PerformClick();
+                Harness.Field<ButtonX>(record, "buttonStop").PerformClick();
                 Assert.Equal(-1, Playing(record));
                 Assert.False(DvrPlayback.Plays.ContainsKey(second));
                 Assert.Null(Harness.Field<Panel>(record, "pnlTVideo").BackgroundImage);
@@ -102,8 +102,8 @@ namespace DRADELIN.Integration.Tests
             WithRecord(record =>
             {
                 long logged = File.Exists(ErrorsAccess.LogFile) ? new FileInfo(ErrorsAccess.LogFile).Length : 0;
-                Harness.Field<ButtonX>(record, "buttonX3").PerformClick();
-                Harness.Field<ButtonX>(record, "buttonX4").PerformClick();
+                Harness.Field<ButtonX>(record, "buttonStop").PerformClick();
+                Harness.Field<ButtonX>(record, "buttonPause").PerformClick();
                 Assert.Equal(-1, Playing(record));
                 Assert.Equal(logged, File.Exists(ErrorsAccess.LogFile) ? new FileInfo(ErrorsAccess.LogFile).Length : 0);
             }, file);
