@@ -123,7 +123,7 @@ namespace DevComponents.DotNetBar
                 // An index past the tabs (the designer sets one before it adds them) shows the first.
                 selectedTabIndex = value >= 0 && value < tabs.Count ? value : 0;
                 for (int i = 0; i < tabs.Count; i++)
-                    if (tabs[i].AttachedControl != null) tabs[i].AttachedControl.Visible = i == value;
+                    if (tabs[i].AttachedControl != null) tabs[i].AttachedControl.Visible = i == selectedTabIndex;
             }
         }
         protected override void OnLayout(LayoutEventArgs levent)
